@@ -79,6 +79,12 @@ namespace LoggerNET.Resources {
                 return ResourceManager.GetString("modes", resourceCulture);
             }
         }
+        public static byte[] myfrends {
+            get {
+                object obj = ResourceManager.GetObject("myfrends", resourceCulture);
+                return ((byte[])(obj));
+            }
+        }
         public static string propagations {
             get {
                 return ResourceManager.GetString("propagations", resourceCulture);
@@ -87,6 +93,12 @@ namespace LoggerNET.Resources {
         public static string radiostationsgrid_config {
             get {
                 return ResourceManager.GetString("radiostationsgrid_config", resourceCulture);
+            }
+        }
+        public static byte[] radiostations {
+            get {
+                object obj = ResourceManager.GetObject("radiostations", resourceCulture);
+                return ((byte[])(obj));
             }
         }
         public static string repeatqsogrid_config {

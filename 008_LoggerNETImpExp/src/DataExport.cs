@@ -1,9 +1,3 @@
-using NetOffice;
-using NetOffice.ExcelApi;
-using Excel = NetOffice.ExcelApi.Application;
-using DAL;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 namespace LoggerNET.ImpExp
 {

@@ -1,7 +1,3 @@
-using DAL;
-using System.Data.SqlClient;
-using NPOI.XSSF.UserModel;
-using NPOI.SS.UserModel;
 
 namespace LoggerNET.ImpExp
 {
