@@ -157,19 +157,19 @@ namespace LoggerNET.GeoUtils
 			// This is the two-degree column inside the twenty-degree band, in the range 1..10.
 			n3 = (int) (Math.Truncate(x/2)-Math.Truncate(x/20)*10) + 1;
 			n4 = (int) (Math.Truncate(y)-Math.Truncate(y/10)*10) + 1;
-			n5 = (int) Math.Truncate(Math.Abs((Math.Truncate(lon)-lon)*60)/5) + 1;
+			n5 = (int) Math.Truncate(Math.Abs((Math.Truncate(x)-x)*60)/5) + 1;
 			// Five-minute columns span a two-degree cell: odd whole degrees take the second twelve
 			// columns. For lon 37.5, 30 minutes gives 7, plus 12 gives 19.
-			if (Math.Truncate(lon) % 2 != 0)
+			if (Math.Truncate(x) % 2 != 0)
 				n5 += 12;
-			n6 = (int) Math.Truncate(Math.Abs((Math.Truncate(lat)-lat)*60)/2.5) + 1;
+			n6 = (int) Math.Truncate(Math.Abs((Math.Truncate(y)-y)*60)/2.5) + 1;
 			sb = new StringBuilder();
 			// Each lookup string starts with a space so that index 1 maps to the first letter or
 			// digit. Example: lon 37.5, lat 55.75 gives n1=11 'K', n2=15 'O', n3=9 '8', n4=6 '5',
 			// n5=19 'S', n6=19 'S'.
-			sb.Append(new char[] { " ABCDEFGHIJKLMNOPQRSTUVWZYZ"[n1], " ABCDEFGHIJKLMNOPQRSTUVWZYZ"[n2],
+			sb.Append(new char[] { " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n1], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n2],
 			          " 0123456789"[n3], " 0123456789"[n4],
-			          " ABCDEFGHIJKLMNOPQRSTUVWZYZ"[n5], " ABCDEFGHIJKLMNOPQRSTUVWZYZ"[n6] });
+			          " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n5], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n6] });
 			return sb.ToString();
 		}
 	}
