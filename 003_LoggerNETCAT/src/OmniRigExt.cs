@@ -104,7 +104,7 @@ namespace LoggerNET.CAT
 					// SidebandUp is in kHz and frequencies are in Hz; with SidebandUp = 10000,
 					// 14200000 Hz is above 10000000 and picks upper sideband, 7100000 Hz picks
 					// lower.
-					Sideband defSideband = (newFreq > settings.SidebandUp * 1000) ? Sideband.UpperSideband : Sideband.LowerSideband;
+					Sideband defSideband = (newFreq > settings.SidebandUp * 1000) ? Sideband.USB : Sideband.LSB;
 					
 
 					if (band != null)
@@ -177,7 +177,7 @@ namespace LoggerNET.CAT
 		}
 
 		/// <summary>
-		/// The mapping reuses rig modes: FM carries digital modes and AM carries RTTY, so SetMode
+		/// Each rig mode maps to the mode of the same name, either sideband to the one mode; SetMode
 		/// writes the reverse pairs.
 		/// </summary>
 		public static LoggerNET.Core.Mode ActiveMode
@@ -185,15 +185,15 @@ namespace LoggerNET.CAT
 			get
 			{
 				if (ActiveRig == null)
-					return LoggerNET.Core.Mode.Unknown;
+					return LoggerNET.Core.Mode.None;
 
 				switch (ActiveRig.Mode)
 				{
 					case OmniRig.Interfaces.RigParam.FM:
-						return LoggerNET.Core.Mode.DigitalModes;
+						return LoggerNET.Core.Mode.FM;
 
 					case OmniRig.Interfaces.RigParam.AM:
-						return LoggerNET.Core.Mode.RTTY;
+						return LoggerNET.Core.Mode.AM;
 
 					case OmniRig.Interfaces.RigParam.CW_U:
 					case OmniRig.Interfaces.RigParam.CW_L:
@@ -201,14 +201,14 @@ namespace LoggerNET.CAT
 
 					case OmniRig.Interfaces.RigParam.DIG_U:
 					case OmniRig.Interfaces.RigParam.DIG_L:
-						return LoggerNET.Core.Mode.PSK;
+						return LoggerNET.Core.Mode.DIG;
 
 					case OmniRig.Interfaces.RigParam.SSB_U:
 					case OmniRig.Interfaces.RigParam.SSB_L:
 						return LoggerNET.Core.Mode.SSB;
 
 					default:
-						return LoggerNET.Core.Mode.Unknown;
+						return LoggerNET.Core.Mode.None;
 				}
 			}
 		}
@@ -218,22 +218,22 @@ namespace LoggerNET.CAT
 			get
 			{
 				if (ActiveRig == null)
-					return LoggerNET.Core.Sideband.Unknown;
+					return LoggerNET.Core.Sideband.None;
 
 				switch (ActiveRig.Mode)
 				{
                     case OmniRig.Interfaces.RigParam.CW_L:
 					case OmniRig.Interfaces.RigParam.SSB_L:
                     case OmniRig.Interfaces.RigParam.DIG_L:
-						return LoggerNET.Core.Sideband.LowerSideband;
+						return LoggerNET.Core.Sideband.LSB;
 
 					case OmniRig.Interfaces.RigParam.CW_U:
 					case OmniRig.Interfaces.RigParam.SSB_U:
 					case OmniRig.Interfaces.RigParam.DIG_U:
-						return LoggerNET.Core.Sideband.UpperSideband;
+						return LoggerNET.Core.Sideband.USB;
 
 					default:
-						return LoggerNET.Core.Sideband.Unknown;
+						return LoggerNET.Core.Sideband.None;
 				}
 			}
 		}
@@ -282,11 +282,11 @@ namespace LoggerNET.CAT
             fClient = new RigClient(true, settings.OmniRigPollInterval);
 
 			if (!fClient.IsInstall)
-				throw new ApplicationException(Strings.OmniRigNotInstall);
+				throw new ApplicationException(Strings.ErrorOmniRigNotInstall);
 
 			try
 			{
-                NetProtocol protocol = settings.OmniRigLocation == OmniRigLocation.Local ?
+                NetProtocol protocol = settings.OmniRigLocation == OmniRigLocation.Locale ?
 					NetProtocol.ProtocolTCP :
 					NetProtocol.ProtocolUDP;
                 
@@ -320,7 +320,7 @@ namespace LoggerNET.CAT
 					fClient = null;
 				}
 
-				throw new ApplicationException(Strings.OmniRigConnectFailure);
+				throw new ApplicationException(Strings.ErrorOmniRigConnectFailure);
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace LoggerNET.CAT
             fClient = new RigClient(true, settings.OmniRigPollInterval);
 
 			if (!fClient.IsInstall)
-				throw new ApplicationException(Strings.OmniRigNotInstall);
+				throw new ApplicationException(Strings.ErrorOmniRigNotInstall);
 
 			Task.Factory.StartNew(() =>
 			{
@@ -355,7 +355,7 @@ namespace LoggerNET.CAT
 				{
 					try
 					{
-						NetProtocol protocol = settings.OmniRigLocation == OmniRigLocation.Local ?
+						NetProtocol protocol = settings.OmniRigLocation == OmniRigLocation.Locale ?
 							NetProtocol.ProtocolTCP :
 							NetProtocol.ProtocolUDP;
 
@@ -389,7 +389,7 @@ namespace LoggerNET.CAT
 							fClient = null;
 						}
 
-						error = Strings.OmniRigConnectFailure;
+						error = Strings.ErrorOmniRigConnectFailure;
 					}
 				}
 				finally
@@ -423,7 +423,7 @@ namespace LoggerNET.CAT
 				{
 					// Only a local service has a reference released; errors here are ignored so
 					// disposal and the event still happen.
-					if (Settings.Instance.OmniRigLocation == OmniRigLocation.Local)
+					if (Settings.Instance.OmniRigLocation == OmniRigLocation.Locale)
 						fClient.RemoveReference();
 				}
 				catch
@@ -456,20 +456,20 @@ namespace LoggerNET.CAT
 			if (ActiveMode == mode && ActiveSideband == sideband)
 				return;
 
-			if (ActiveRig == null || mode == LoggerNET.Core.Mode.Unknown)
+			if (ActiveRig == null || mode == LoggerNET.Core.Mode.None)
 				return;
 
 			// true - LSB, false - USB
-			bool goLower = (sideband == Sideband.Unknown) ?
-				ActiveSideband == Sideband.LowerSideband :
-				sideband == Sideband.LowerSideband;
+			bool goLower = (sideband == Sideband.None) ?
+				ActiveSideband == Sideband.LSB :
+				sideband == Sideband.LSB;
 
 
 			RigParam tempRigParam;
 
 			switch (mode)
 			{
-				case LoggerNET.Core.Mode.RTTY:
+				case LoggerNET.Core.Mode.AM:
 					ActiveRig.Mode = OmniRig.Interfaces.RigParam.AM;
 					break;
 
@@ -493,7 +493,7 @@ namespace LoggerNET.CAT
 						OmniRig.Interfaces.RigParam.SSB_U;
 					break;
 
-				case LoggerNET.Core.Mode.PSK:
+				case LoggerNET.Core.Mode.DIG:
 					tempRigParam = goLower ?
 						OmniRig.Interfaces.RigParam.DIG_L :
 						OmniRig.Interfaces.RigParam.DIG_U;
@@ -505,7 +505,7 @@ namespace LoggerNET.CAT
 					ActiveRig.Mode = tempRigParam;
 					break;
 
-				case LoggerNET.Core.Mode.DigitalModes:
+				case LoggerNET.Core.Mode.FM:
 					ActiveRig.Mode = OmniRig.Interfaces.RigParam.FM;
 					break;
 			}

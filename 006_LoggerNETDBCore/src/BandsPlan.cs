@@ -176,8 +176,7 @@ namespace LoggerNET.DBCore
             // comparison is case-sensitive.
             if (rows.Count() == 1)
             {
-                var dv = rows.AsDataView();
-                DataRowView row = dv[0];
+                DataRow row = rows.First();
                 // Columns are read by name, so the argument order to Band differs from the column
                 // order (DIG before SSB) without harm. A DBNull in any mode column makes the
                 // string cast throw.
@@ -204,8 +203,7 @@ namespace LoggerNET.DBCore
             // two overlapping bands, yields null.
             if (rows.Count() == 1)
             {
-                var dv = rows.AsDataView();
-                DataRowView row = dv[0];
+                DataRow row = rows.First();
                 return new Band((string)row[Band], (int)row[Begin], (int)row[End], (string)row[CW], (string)row[DIG], (string)row[SSB], (string)row[FM], (string)row[AM], (Sideband)row[SB]);
             }
             else
