@@ -6,7 +6,6 @@ using LoggerNET.Controls;
 using LoggerNET.Core;
 using LoggerNET.Resources;
 using LoggerNET.DBCore;
-using LoggerNET.DBCore.Connection;
 using RsDesign.Controls.Data;
 
 namespace LoggerNET.Forms

@@ -399,7 +399,7 @@ namespace LoggerNET.Forms
             // 
             // rsSpeedButton1
             // 
-            rsSpeedButton1.Image = Resources.help;
+            rsSpeedButton1.Image = Properties.Resources.help;
             rsSpeedButton1.Location = new Point(8, 206);
             rsSpeedButton1.Name = "rsSpeedButton1";
             rsSpeedButton1.Size = new Size(72, 24);

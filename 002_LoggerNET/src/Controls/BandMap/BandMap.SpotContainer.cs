@@ -6,15 +6,13 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using ZenmeRo.Controls.Styles;
+using RsDesign.Controls.Styles;
 
 using LoggerNET.Core;
 using System.Linq;
 using System.Drawing.Printing;
-using ZenmeRo.Globe;
 using LoggerNET.DBCore;
 using LoggerNET.Configuration;
-using ZenmeRo.Globe.Messaging;
 
 #endregion
 

@@ -1,0 +1,105 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace LoggerNET.Tests
+{
+    /// <summary>
+    /// Runs the windows of the tests on one thread with a message loop, as the program does.
+    /// </summary>
+    internal static class Ui
+    {
+        private static Control fInvoker;
+
+        static Ui()
+        {
+            var ready = new ManualResetEvent(false);
+            var thread = new Thread(() =>
+            {
+                fInvoker = new Control();
+                fInvoker.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+        }
+
+        /// <summary>
+        /// Runs the action on the window thread and rethrows what it throws.
+        /// </summary>
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            fInvoker.Invoke((MethodInvoker)(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            }));
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Processes the window messages for a while (timers, posted events, painting).
+        /// </summary>
+        public static void Pump(int milliseconds = 300)
+        {
+            var watch = Stopwatch.StartNew();
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            while (watch.ElapsedMilliseconds < milliseconds);
+        }
+
+        /// <summary>
+        /// Once a window of type T opens (e.g. a modal dialog), hands it to the action.
+        /// </summary>
+        public static void OnOpen<T>(Action<T> action) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Reads a private field, e.g. a control of a form.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            var type = owner.GetType();
+            FieldInfo field = null;
+            while (field == null && type != null)
+            {
+                field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                type = type.BaseType;
+            }
+            return (T)field.GetValue(owner);
+        }
+
+        /// <summary>
+        /// Calls a private method, e.g. an event handler of a form.
+        /// </summary>
+        public static object Call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(owner, args);
+        }
+    }
+}
