@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
+using LoggerNET.Forms;
 
 namespace LoggerNET.Tests
 {
@@ -17,11 +18,16 @@ namespace LoggerNET.Tests
 
         static Ui()
         {
+            // The thread touches no static member of this class: it would wait for this
+            // constructor to end.
             var ready = new ManualResetEvent(false);
+            Control invoker = null;
             var thread = new Thread(() =>
             {
-                fInvoker = new Control();
-                fInvoker.CreateControl();
+                // An error in a window's handler fails the test instead of opening a dialog.
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+                invoker = new Control();
+                invoker.CreateControl();
                 ready.Set();
                 Application.Run();
             });
@@ -29,6 +35,7 @@ namespace LoggerNET.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            fInvoker = invoker;
         }
 
         /// <summary>
@@ -47,7 +54,8 @@ namespace LoggerNET.Tests
         }
 
         /// <summary>
-        /// Processes the window messages for a while (timers, posted events, painting).
+        /// Processes the window messages for a while (timers, posted events, painting); call it on
+        /// the window thread, inside Run.
         /// </summary>
         public static void Pump(int milliseconds = 300)
         {
@@ -63,12 +71,12 @@ namespace LoggerNET.Tests
         /// <summary>
         /// Once a window of type T opens (e.g. a modal dialog), hands it to the action.
         /// </summary>
-        public static void OnOpen<T>(Action<T> action) where T : Form
+        public static void OnOpen<T>(Action<T> action, Func<T, bool> match = null) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -76,6 +84,47 @@ namespace LoggerNET.Tests
                 action(form);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Once a message box opens, hands its text to the action and answers it.
+        /// </summary>
+        public static void OnMessage(Action<string> action, DialogResult answer = DialogResult.OK)
+        {
+            OnOpen<Form>(form =>
+            {
+                action(Field<string>(form, "msgbox_text"));
+                form.DialogResult = answer;
+            }, form => form.GetType().Name == "MessageBoxForm");
+        }
+
+        /// <summary>
+        /// Starts the program on a fresh settings folder as Main does and opens its main window.
+        /// </summary>
+        public static MainForm StartProgram()
+        {
+            TestConfig.NewConfigHome();
+            MainForm main = null;
+            Run(() =>
+            {
+                Program.Start();
+                main = new MainForm();
+                main.Show();
+            });
+            Run(() => Pump());
+            return main;
+        }
+
+        /// <summary>
+        /// Closes the main window, which ends the program as its exit does.
+        /// </summary>
+        public static void StopProgram(MainForm main)
+        {
+            Run(() =>
+            {
+                main.Close();
+                Pump(100);
+            });
         }
 
         /// <summary>

@@ -1,13 +1,13 @@
 // Stand-in for the vendor's control library (RsDesign.Controls.Data.RsDataGridView): the data grid
 // of the program, a DataGridView with row navigation by data-table index, deletion from the bound
 // table, a column manager, a column layout kept in XML and printing, for which a print preview
-// stands in (a printer is a device). The options that only style the grid are plain properties.
+// (drawn by the grid itself) stands in: a printer is a device. The options that only style the
+// grid are plain properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
@@ -257,10 +257,10 @@ namespace RsDesign.Controls.Data
         /// </summary>
         private void SelectRow(DataGridViewRow row)
         {
-            DataGridViewColumn column = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            if (column == null) return;
+            List<DataGridViewColumn> columns = GetColumnsInOrder(true);
+            if (columns.Count == 0) return;
             ClearSelection();
-            CurrentCell = row.Cells[column.Index];
+            CurrentCell = row.Cells[columns[0].Index];
             row.Selected = true;
         }
 
@@ -311,7 +311,7 @@ namespace RsDesign.Controls.Data
         /// </summary>
         public bool ShowColumnManager()
         {
-            List<DataGridViewColumn> columns = GetColumnsInOrder(DataGridViewElementStates.None);
+            List<DataGridViewColumn> columns = GetColumnsInOrder(false);
             using (var form = new RsColumnManagerForm())
             {
                 foreach (DataGridViewColumn column in columns)
@@ -347,12 +347,16 @@ namespace RsDesign.Controls.Data
             if (!File.Exists(path)) return;
             var elements = new List<XElement>(XDocument.Load(path).Root.Elements("Column"));
             elements.Sort((a, b) => ((int)a.Attribute("DisplayIndex")).CompareTo((int)b.Attribute("DisplayIndex")));
+            // The columns are moved to the end one by one in the saved order. Mono sorts a set
+            // display index in among the equal ones instead of moving the column; there a value
+            // past the end moves it to the end.
+            int end = Type.GetType("Mono.Runtime") != null ? int.MaxValue : Columns.Count - 1;
             foreach (XElement element in elements)
             {
                 string name = (string)element.Attribute("Name");
                 if (!Columns.Contains(name)) continue;
                 DataGridViewColumn column = Columns[name];
-                column.DisplayIndex = Math.Min((int)element.Attribute("DisplayIndex"), Columns.Count - 1);
+                column.DisplayIndex = end;
                 column.Width = (int)element.Attribute("Width");
                 column.Visible = (bool)element.Attribute("Visible");
             }
@@ -373,14 +377,14 @@ namespace RsDesign.Controls.Data
         }
 
         /// <summary>
-        /// Столбцы в порядке показа с заданным состоянием.
+        /// Столбцы в порядке показа, все или только видимые.
         /// </summary>
-        private List<DataGridViewColumn> GetColumnsInOrder(DataGridViewElementStates states)
+        private List<DataGridViewColumn> GetColumnsInOrder(bool visibleOnly)
         {
             var columns = new List<DataGridViewColumn>();
-            for (DataGridViewColumn column = Columns.GetFirstColumn(states); column != null;
-                column = Columns.GetNextColumn(column, states, DataGridViewElementStates.None))
-                columns.Add(column);
+            foreach (DataGridViewColumn column in Columns)
+                if (column.Visible || !visibleOnly) columns.Add(column);
+            columns.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
             return columns;
         }
 
@@ -432,7 +436,8 @@ namespace RsDesign.Controls.Data
         #region Печать
 
         /// <summary>
-        /// Показывает предварительный просмотр печати всех (all) или выделенных строк.
+        /// Показывает предварительный просмотр печати всех (all) или выделенных строк: страницы
+        /// A4 при 100 точках на дюйм с полями в дюйм.
         /// </summary>
         public void Print(bool all)
         {
@@ -443,38 +448,48 @@ namespace RsDesign.Controls.Data
                 for (int i = 0; i <= LastRowIndex; i++) rows.Add(Rows[i]);
             }
             else rows = GetSelectedRows();
-            List<DataGridViewColumn> columns = GetColumnsInOrder(DataGridViewElementStates.Visible);
+            List<DataGridViewColumn> columns = GetColumnsInOrder(true);
 
+            var pages = new List<Image>();
             int next = 0;
-            Form form = FindForm();
-            using (var document = new PrintDocument())
-            using (var dialog = new PrintPreviewDialog())
+            do
             {
-                document.DocumentName = form != null ? form.Text : Name;
-                document.BeginPrint += (s, e) => next = 0;
-                document.PrintPage += (s, e) => next = PrintPage(e, columns, rows, next);
-                dialog.Document = document;
-                dialog.ShowDialog(form);
+                var page = new Bitmap(827, 1169);
+                page.SetResolution(100, 100);
+                using (Graphics graphics = Graphics.FromImage(page))
+                {
+                    graphics.Clear(Color.White);
+                    next = PrintPage(graphics, new Rectangle(100, 100, 627, 969), columns, rows, next);
+                }
+                pages.Add(page);
             }
+            while (next < rows.Count);
+
+            Form form = FindForm();
+            using (var preview = new RsPrintPreviewForm(pages))
+            {
+                if (form != null) preview.Text += " - " + form.Text;
+                preview.ShowDialog(form);
+            }
+            foreach (Image page in pages) page.Dispose();
         }
 
         /// <summary>
         /// Печатает на странице заголовок и строки, начиная с next; возвращает номер следующей
         /// строки.
         /// </summary>
-        private int PrintPage(PrintPageEventArgs e, List<DataGridViewColumn> columns, List<DataGridViewRow> rows, int next)
+        private int PrintPage(Graphics graphics, Rectangle bounds, List<DataGridViewColumn> columns, List<DataGridViewRow> rows, int next)
         {
-            Rectangle bounds = e.MarginBounds;
             int totalWidth = 0;
             foreach (DataGridViewColumn column in columns) totalWidth += column.Width;
             float scale = totalWidth > bounds.Width ? (float)bounds.Width / totalWidth : 1f;
-            float lineHeight = Font.GetHeight(e.Graphics) + 4;
+            float lineHeight = Font.GetHeight(graphics) + 4;
 
             var texts = new List<string>();
             foreach (DataGridViewColumn column in columns) texts.Add(column.HeaderText);
             float y = bounds.Top;
             using (var bold = new Font(Font, FontStyle.Bold))
-                PrintLine(e.Graphics, bold, texts, columns, bounds.Left, y, scale, lineHeight);
+                PrintLine(graphics, bold, texts, columns, bounds.Left, y, scale, lineHeight);
             y += lineHeight;
 
             int printed = 0;
@@ -483,12 +498,11 @@ namespace RsDesign.Controls.Data
                 texts.Clear();
                 foreach (DataGridViewColumn column in columns)
                     texts.Add(Convert.ToString(rows[next].Cells[column.Index].FormattedValue, CultureInfo.CurrentCulture));
-                PrintLine(e.Graphics, Font, texts, columns, bounds.Left, y, scale, lineHeight);
+                PrintLine(graphics, Font, texts, columns, bounds.Left, y, scale, lineHeight);
                 y += lineHeight;
                 next++;
                 printed++;
             }
-            e.HasMorePages = next < rows.Count;
             return next;
         }
 

@@ -50,14 +50,6 @@ namespace RsDesign.Controls.Docking
         }
 
         /// <summary>
-        /// Рабочий стол по номеру.
-        /// </summary>
-        public Desktop this[int index]
-        {
-            get { return fItems[index]; }
-        }
-
-        /// <summary>
         /// Номер активного рабочего стола.
         /// </summary>
         public int ActiveDesktopIndex

@@ -50,8 +50,9 @@ namespace RsDesign.Controls.Docking
             fMenuButton.Visible = false;
             fMenuButton.Click += MenuButton_Click;
 
-            fToolBar = new ToolStrip(fMenuButton);
+            fToolBar = new ToolStrip();
             fToolBar.Name = "dockToolBar";
+            fToolBar.Items.Add(fMenuButton);
             fToolBar.AutoSize = false;
             fToolBar.Height = ToolBarHeight;
             fToolBar.Dock = DockStyle.Top;
