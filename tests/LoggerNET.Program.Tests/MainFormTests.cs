@@ -1,8 +1,16 @@
+using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using LoggerNET.CAT;
 using LoggerNET.Configuration;
+using LoggerNET.Controls;
 using LoggerNET.DBCore;
 using LoggerNET.Forms;
+using LoggerNET.Forms.Editors;
+using RsDesign.Controls.Docking;
+using RsDesign.Controls.STD;
 using Xunit;
 
 namespace LoggerNET.Tests
@@ -13,6 +21,7 @@ namespace LoggerNET.Tests
         public void StartCreatesTheFilesAndOpensTheDesktop()
         {
             Settings.Instance.AllowCAT = false;
+            Properties.Settings.Default.ShowStartPage = true;
             var main = Ui.StartProgram();
             try
             {
@@ -36,6 +45,158 @@ namespace LoggerNET.Tests
             }
             Assert.Null(DataSources.BandsPlan);
             Assert.True(File.Exists(Path.Combine(ConfigDirectory.Path, MainForm.DesktopsFileName)));
+        }
+
+        [Fact]
+        public void StartPageChoiceIsKept()
+        {
+            Settings.Instance.AllowCAT = false;
+            Properties.Settings.Default.ShowStartPage = true;
+            var main = Ui.StartProgram();
+            Ui.Run(() =>
+            {
+                var page = main.OpenDockWindows.OfType<StartPageForm>().Single();
+                Ui.Field<RsCheckBox>(page, "rsCheckBox1").Checked = false;
+                page.Close();
+                Assert.False(page.Visible);
+                Assert.False(page.IsDisposed);
+            });
+            Ui.StopProgram(main);
+            // Saved with the program's settings at exit (the test host keeps them in memory).
+            Assert.False(Properties.Settings.Default.ShowStartPage);
+
+            main = Ui.StartProgram(restart: true);
+            try
+            {
+                Ui.Run(() => Assert.DoesNotContain(main.OpenDockWindows, f => f is StartPageForm));
+            }
+            finally
+            {
+                Ui.StopProgram(main);
+                Properties.Settings.Default.ShowStartPage = true;
+            }
+        }
+
+        [Fact]
+        public void TransceiverShowsTheRigAndTunesByWheel()
+        {
+            Settings.Instance.AllowCAT = true;
+            var main = Ui.StartProgram();
+            try
+            {
+                Assert.True(OmniRigExt.IsConnected);
+                Ui.Run(() =>
+                {
+                    var form = (RigForm)main.ShowDockWindow(typeof(RigForm));
+                    Ui.Pump(500);
+                    var display = Ui.Field<DigiDisplay>(form, "digiDisplay1");
+                    int freq = OmniRigExt.ActiveRig.RxFreq;
+                    Assert.Equal(freq, display.Value);
+                    Assert.Equal(OmniRigExt.ActiveMode, display.ActiveMode);
+                    Assert.Equal(OmniRigExt.ActiveSideband, display.ActiveSideband);
+
+                    // No wheel tuning until the options allow it.
+                    Ui.Call(form, "digiDisplay1_MouseWheel", display, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                    Assert.Equal(freq, OmniRigExt.ActiveRig.RxFreq);
+
+                    Ui.OnOpen<RigOptionsForm>(options =>
+                    {
+                        options.FreeqOnMouseWheel = true;
+                        options.StepMouseWheelFreq = 3;
+                        options.DigBackColor = Color.Red;
+                        options.StatusBar = false;
+                        options.DialogResult = DialogResult.OK;
+                    });
+                    Ui.Call(form, "mnuOptions_Click", null, EventArgs.Empty);
+                    Assert.Equal(Color.Red.ToArgb(), display.BackColor.ToArgb());
+
+                    Ui.Call(form, "digiDisplay1_MouseWheel", display, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -240));
+                    Assert.Equal(freq - 2000, OmniRigExt.ActiveRig.RxFreq);
+                    Ui.Pump(500);
+                    Assert.Equal(freq - 2000, display.Value);
+
+                    form.Close();
+                    form = (RigForm)main.ShowDockWindow(typeof(RigForm));
+                    Assert.Equal(Color.Red.ToArgb(), Ui.Field<DigiDisplay>(form, "digiDisplay1").BackColor.ToArgb());
+                    Assert.False(Ui.Field<Control>(form, "rsStatusStrip1").Visible);
+                });
+            }
+            finally
+            {
+                Ui.StopProgram(main);
+            }
+            Assert.False(OmniRigExt.IsConnected);
+        }
+
+        [Fact]
+        public void DesktopsSwitchRememberAndEdit()
+        {
+            Settings.Instance.AllowCAT = false;
+            var main = Ui.StartProgram();
+            try
+            {
+                Ui.Run(() =>
+                {
+                    main.ShowDockWindow(typeof(ANTForm));
+                    main.SwitchDesktop(1);
+                    Assert.DoesNotContain(main.OpenDockWindows, f => f is ANTForm);
+                    Assert.Contains(main.OpenDockWindows, f => f is NewQSOForm);
+                    main.SwitchDesktop(0);
+                    Assert.Contains(main.OpenDockWindows, f => f is ANTForm);
+                    Assert.DoesNotContain(main.OpenDockWindows, f => f is NewQSOForm);
+
+                    // The editor works on the main window's desktops; shown modeless here so that
+                    // its confirmations can be answered.
+                    var editor = new DesktopsEditorForm(Ui.Field<Desktops>(main, "fDesktops"));
+                    editor.Show();
+                    var list = Ui.Field<ListBox>(editor, "rsListBox1");
+                    Ui.Field<TextBox>(editor, "rsTextBox1").Text = "Мой стол";
+                    Ui.Field<Button>(editor, "renameButton").PerformClick();
+                    for (int i = 0; i < 3; i++)
+                    {
+                        list.SelectedIndex = list.Items.Count - 1;
+                        Ui.OnMessage(text => { }, DialogResult.Yes);
+                        Ui.Field<Button>(editor, "deleteButton").PerformClick();
+                    }
+                    string refused = null;
+                    list.SelectedIndex = 0;
+                    Ui.OnMessage(text => refused = text);
+                    Ui.Field<Button>(editor, "deleteButton").PerformClick();
+                    Assert.Equal(Resources.Strings.DesktopsNotOneDelete, refused);
+                    editor.Close();
+                });
+            }
+            finally
+            {
+                Ui.StopProgram(main);
+            }
+            var desktops = Desktops.Load(Path.Combine(ConfigDirectory.Path, MainForm.DesktopsFileName));
+            Assert.Equal(1, desktops.Count);
+            Assert.Equal("Мой стол", desktops.Active.Name);
+            Assert.Contains(typeof(ANTForm).FullName, desktops.Active.Windows);
+        }
+
+        [Fact]
+        public void SettingsBackupIsRestored()
+        {
+            Settings.Instance.AllowCAT = false;
+            var main = Ui.StartProgram();
+            try
+            {
+                string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ConfigDirectory.BackupFileExtention);
+                Settings.Instance.OmniRigHost = "saved";
+                Settings.Save();
+                Ui.Run(() => main.BackupSettings(backup));
+
+                Settings.Instance.OmniRigHost = "changed";
+                Settings.Save();
+                Ui.Run(() => main.RestoreSettings(backup));
+                Assert.Equal("saved", Settings.Instance.OmniRigHost);
+            }
+            finally
+            {
+                Ui.StopProgram(main);
+            }
         }
     }
 }

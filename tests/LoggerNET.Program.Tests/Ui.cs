@@ -76,7 +76,8 @@ namespace LoggerNET.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.DialogResult == DialogResult.None
+                    && (match == null || match(f)));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -99,15 +100,20 @@ namespace LoggerNET.Tests
         }
 
         /// <summary>
-        /// Starts the program on a fresh settings folder as Main does and opens its main window.
+        /// Starts the program as Main does, on a fresh settings folder unless it is a restart, and
+        /// opens its main window.
         /// </summary>
-        public static MainForm StartProgram()
+        public static MainForm StartProgram(bool restart = false)
         {
-            TestConfig.NewConfigHome();
+            if (!restart)
+                TestConfig.NewConfigHome();
             MainForm main = null;
             Run(() =>
             {
                 Program.Start();
+                // Under the test host Mono fails to make the program's own settings on their
+                // first read inside a window's creation: read them once before.
+                GC.KeepAlive(Properties.Settings.Default.ShowStartPage);
                 main = new MainForm();
                 main.Show();
             });

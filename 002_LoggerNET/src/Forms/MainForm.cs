@@ -28,6 +28,10 @@ namespace LoggerNET.Forms
 
         private Desktops fDesktops;
         private Dictionary<ToolStripMenuItem, Type> fDockWindowTypes;
+        /// <summary>
+        /// Созданные окна рабочего стола, в том числе скрытые.
+        /// </summary>
+        private Dictionary<Type, RsDockingForm> fDockWindows = new Dictionary<Type, RsDockingForm>();
 
         public MainForm()
         {
@@ -60,7 +64,7 @@ namespace LoggerNET.Forms
         /// </summary>
         internal IEnumerable<RsDockingForm> OpenDockWindows
         {
-            get { return MdiChildren.OfType<RsDockingForm>().Where(f => f.Visible); }
+            get { return fDockWindows.Values.Where(f => f.Visible); }
         }
 
         /// <summary>
@@ -68,11 +72,13 @@ namespace LoggerNET.Forms
         /// </summary>
         internal RsDockingForm ShowDockWindow(Type type)
         {
-            var form = MdiChildren.FirstOrDefault(f => f.GetType() == type) as RsDockingForm;
-            if (form == null)
+            RsDockingForm form;
+            if (!fDockWindows.TryGetValue(type, out form))
             {
                 form = (RsDockingForm)Activator.CreateInstance(type);
                 form.MdiParent = this;
+                form.Disposed += (s, e) => fDockWindows.Remove(type);
+                fDockWindows.Add(type, form);
                 var startPage = form as StartPageForm;
                 if (startPage != null)
                     startPage.ShowOnStartup = Properties.Settings.Default.ShowStartPage;
@@ -274,7 +280,7 @@ namespace LoggerNET.Forms
         /// </summary>
         private void SaveWindowsConfig()
         {
-            foreach (var form in MdiChildren.OfType<RsDockingForm>())
+            foreach (var form in fDockWindows.Values)
                 form.SaveConfig();
         }
 
@@ -314,10 +320,10 @@ namespace LoggerNET.Forms
             if (e.Cancel)
                 return;
 
-            var startPage = MdiChildren.OfType<StartPageForm>().FirstOrDefault();
-            if (startPage != null)
+            RsDockingForm startPage;
+            if (fDockWindows.TryGetValue(typeof(StartPageForm), out startPage))
             {
-                Properties.Settings.Default.ShowStartPage = startPage.ShowOnStartup;
+                Properties.Settings.Default.ShowStartPage = ((StartPageForm)startPage).ShowOnStartup;
                 Properties.Settings.Default.Save();
             }
             RememberDesktopWindows();
