@@ -136,11 +136,11 @@ namespace LoggerNET.Forms
         #endregion // SaveDataGridViewConfig
 
         #region Overrides
-        protected override void OnClosed(EventArgs e)
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            base.OnClosed(e);
+            base.OnFormClosing(e);
             // Closing saves the layout, so changes made by column reordering persist even without
-            // the column manager.
+            // the column manager. Mono disposes the grid before OnClosed, so it is saved here.
             SaveDataGridViewConfig();
         }
         protected override void OnLoad(EventArgs e)

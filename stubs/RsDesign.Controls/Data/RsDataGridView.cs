@@ -363,6 +363,16 @@ namespace RsDesign.Controls.Data
         }
 
         /// <summary>
+        /// Таблица только для чтения не показывает строку новой записи: Mono, в отличие от
+        /// Windows Forms, записывает пустую строку в таблицу данных, когда её покидают.
+        /// </summary>
+        protected override void OnReadOnlyChanged(EventArgs e)
+        {
+            base.OnReadOnlyChanged(e);
+            if (ReadOnly) AllowUserToAddRows = false;
+        }
+
+        /// <summary>
         /// Запрещает сортировку нового столбца, если она не разрешена.
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
