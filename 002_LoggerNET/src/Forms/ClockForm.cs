@@ -22,6 +22,7 @@ namespace LoggerNET.Forms
             // Indeterminate still counts as Checked, so a saved Home choice is written back as
             // True.
             if (this.UserProperties["Home"].AsBoolean) mnuHomeTime.CheckState = CheckState.Indeterminate;
+            else mnuHomeTime.Checked = false;
 
             // The saved UTC flag drives the clock mode directly; the menu mark only follows it.
             rsClock1.UTC = this.UserProperties["UTC"].AsBoolean;

@@ -478,6 +478,7 @@ namespace LoggerNET.Forms {
             this.mnuPrintAll.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.P | System.Windows.Forms.Keys.Control)));
             this.mnuPrintAll.Size = new System.Drawing.Size(282, 22);
             this.mnuPrintAll.Text = "Печатать всё";
+            this.mnuPrintAll.Click += new System.EventHandler(this.mnuPrintAll_Click);
             // 
             // mnuPrintSelect
             // 
@@ -486,6 +487,7 @@ namespace LoggerNET.Forms {
                         | System.Windows.Forms.Keys.Alt)));
             this.mnuPrintSelect.Size = new System.Drawing.Size(282, 22);
             this.mnuPrintSelect.Text = "Печатать выбранные QSO";
+            this.mnuPrintSelect.Click += new System.EventHandler(this.mnuPrintSelect_Click);
             // 
             // toolStripSeparator7
             // 

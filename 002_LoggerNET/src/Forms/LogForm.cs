@@ -95,11 +95,10 @@ namespace LoggerNET.Forms
         #region События формы
         private void LogForm_Load(object sender, EventArgs e)
         {
-            // Every entry in the extra actions menu except the column manager starts disabled, and
-            // nothing shown turns them back on. Separators and the print submenu are included, so
-            // Ctrl+P and Ctrl+Alt+P do not reach the print items.
+            // Every entry in the extra actions menu except the column manager and printing starts
+            // disabled, and nothing shown turns them back on.
             foreach (ToolStripItem item in mnuService.DropDownItems)
-                if (item != mnuColumnManager) item.Enabled = false;
+                if (item != mnuColumnManager && item != mnuPrint) item.Enabled = false;
         }
         #endregion
 

@@ -255,6 +255,8 @@ namespace RsDesign.Controls.Popup
             if (fDropDown != null) return;
 
             if (fControl.Parent != null) fControl.Parent.Controls.Remove(fControl);
+            // Mono leaves the hosted control where the designer put it on the form.
+            fControl.Location = Point.Empty;
             var host = new ToolStripControlHost(fControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = fControl.Size };
             fDropDown = new ToolStripDropDown { Padding = Padding.Empty };
             if (Font != null) fDropDown.Font = Font;

@@ -225,6 +225,12 @@ namespace LoggerNET.Controls.BandMap
           fZoom = value;
 
           SetVirtualHeight();
+
+          // The cursor keeps to its frequency on the new scale and stays in view.
+          SetThumbPosition(fValue);
+
+          if (!DesignMode)
+            MoveThumbInVisualZone();
         }
       }
     }
