@@ -49,13 +49,15 @@ namespace LoggerNET.Forms
 
         public GlobeForm()
         {
+            // The globe exists before InitializeComponent, whose layout may already resize the
+            // control (openGlControl_Resize).
+            _Globe = new RsGlobe();
             InitializeComponent();
 
             // Компоненты формы
             this.Components = components;
 
             // RsDesign.Globe
-            _Globe = new RsGlobe();
             _GlobeProjection = new GlobeProjection();
             // The wheel handler is attached in code rather than in the designer. e.Delta is passed
             // on raw: one notch is ±120.
