@@ -58,12 +58,12 @@ namespace LoggerNET.DBCore
                     using (var bp = new System.Drawing.Bitmap(photo))
                     {
                         // Scales the longer side down to MaxPhotoSize keeping proportions, e.g.
-                        // 1000x600 becomes 500x300; images already within the limit keep their
-                        // size, and square images are never scaled.
+                        // 1000x600 becomes 500x300 and 800x800 becomes 500x500; images already
+                        // within the limit keep their size.
                         double x = photo.Width;
                         double y = photo.Height;
                         double y1;
-                        if (x > y)
+                        if (x >= y)
                         {
                             y1 = (double)MaxPhotoSize * photo.Height / photo.Width;
                             x = x > MaxPhotoSize ? MaxPhotoSize : x;

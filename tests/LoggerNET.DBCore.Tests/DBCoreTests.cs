@@ -146,8 +146,10 @@ namespace LoggerNET.Tests
             Assert.Equal(0, stations.RowCount);
         }
 
-        [Fact]
-        public void MyFrendsPhotoIsScaledTo500Pixels()
+        [Theory]
+        [InlineData(1000, 600, 500, 300)]
+        [InlineData(800, 800, 500, 500)]
+        public void MyFrendsPhotoIsScaledTo500Pixels(int width, int height, int scaledWidth, int scaledHeight)
         {
             NewDataFolder();
             var frends = new MyFrends();
@@ -162,11 +164,11 @@ namespace LoggerNET.Tests
             Assert.Equal(birthday, fresh.DataSource.Rows[0][MyFrends.BysDay]);
             Assert.Null(fresh.GetPhoto(0));
 
-            using (var photo = new Bitmap(1000, 600))
+            using (var photo = new Bitmap(width, height))
                 fresh.EditRow(0, "UA3AAA", "Иванов Иван Иванович", "Москва", "", "", "", "", "", birthday, "Фото", photo);
             frends.LoadData();
             using (Image scaled = frends.GetPhoto(0))
-                Assert.Equal(new Size(500, 300), scaled.Size);
+                Assert.Equal(new Size(scaledWidth, scaledHeight), scaled.Size);
         }
 
         [Fact]

@@ -45,7 +45,6 @@ namespace LoggerNET.Tests
                     Assert.True(Ui.Field<Control>(form, "rsGroupBox2").Enabled);
                     Assert.False(Ui.Field<Control>(form, "rsTextBox3").Enabled);
                     Ui.Field<CheckBox>(form, "rsCheckBox2").Checked = false;
-                    Ui.Field<Control>(form, "rsTextBox4").Text = "8006";
                     Ui.Field<RsUpDown>(form, "rsUpDown1").Value = 30;
                     Ui.Field<Control>(form, "rsTextBox1").Text = "12000";
                     Ui.Call(Ui.Field<CheckBox>(form, "rsCheckBox4"), "OnClick", EventArgs.Empty);
@@ -56,6 +55,14 @@ namespace LoggerNET.Tests
                     Ui.Field<Button>(form, "saveButton").PerformClick();
                 });
                 Assert.True(OmniRigExt.IsConnected);
+
+                // With CAT connected, a changed port and OK connect again.
+                InDialog<ConfigurationEditorForm>(main, "mnuSettings", form =>
+                {
+                    Ui.Field<Control>(form, "rsTextBox4").Text = "8006";
+                    Ui.OnMessage(messages.Add);
+                    Ui.Field<Button>(form, "saveButton").PerformClick();
+                });
 
                 // "Настроить" opens the rig server's settings; switching CAT off disconnects.
                 InDialog<ConfigurationEditorForm>(main, "mnuSettings", form =>
@@ -82,6 +89,7 @@ namespace LoggerNET.Tests
                 Assert.False(OmniRigExt.IsConnected);
             });
             Assert.Equal(new[] { "Подключение к серверу управления трансивером выполнено.",
+                "Подключение к серверу управления трансивером выполнено.",
                 "Не удалось подключиться к серверу управления трансивером." }, messages);
 
             Assert.True(Settings.Load());

@@ -103,7 +103,6 @@ namespace LoggerNET.Forms
             // 
             // coordStatusLabel
             // 
-            this.coordStatusLabel.AutoSize = false;
             this.coordStatusLabel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.coordStatusLabel.Name = "coordStatusLabel";
             this.coordStatusLabel.Size = new System.Drawing.Size(175, 17);

@@ -119,8 +119,9 @@ namespace LoggerNET.Forms.Editors
             // The combo index is cast directly to OmniRigLocation, so the item order must match
             // the enum order.
             cfg.OmniRigLocation = (OmniRigLocation)rsComboBox1.ItemIndex;
-            // The baselines are moved to the saved values. After the Connect button saves, a later
-            // OK therefore sees no change and does not reconnect a second time.
+            // The baselines are moved to the saved values, so OK takes OmniRigSettingsChanged before
+            // saving. After the Connect button saves, a later OK sees no change and does not
+            // reconnect a second time.
             fOmniRigLocation = rsComboBox1.ItemIndex;
             cfg.OmniRigHost = fOmniRigHost = rsTextBox3.Text;
             cfg.OmniRigPort = fOmniRigPort = rsTextBox4.Text;
@@ -231,6 +232,7 @@ namespace LoggerNET.Forms.Editors
         /// <param name="e">Аргументы события.</param>
         private void saveButton_Click(Object sender, EventArgs e)
         {
+            bool settingsChanged = OmniRigSettingsChanged;
             // Settings must be written first, because the branches below read cfg.AllowCAT rather
             // than the checkbox.
             SaveSettings();
@@ -241,7 +243,7 @@ namespace LoggerNET.Forms.Editors
                 OmniRigExt.Disconnect();
             else if (cfg.AllowCAT && !OmniRigExt.IsConnected)
                 ConnectedToOmniRig();
-            else if (cfg.AllowCAT && OmniRigSettingsChanged)
+            else if (cfg.AllowCAT && settingsChanged)
             {
                 // The old session is dropped before connecting so the new location, host, port and
                 // interval take effect.
