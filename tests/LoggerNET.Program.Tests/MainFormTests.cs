@@ -10,6 +10,7 @@ using LoggerNET.DBCore;
 using LoggerNET.Forms;
 using LoggerNET.Forms.Editors;
 using RsDesign.Controls.Docking;
+using RsDesign.Controls.EXT;
 using RsDesign.Controls.STD;
 using Xunit;
 
@@ -21,7 +22,6 @@ namespace LoggerNET.Tests
         public void StartCreatesTheFilesAndOpensTheDesktop()
         {
             Settings.Instance.AllowCAT = false;
-            Properties.Settings.Default.ShowStartPage = true;
             var main = Ui.StartProgram();
             try
             {
@@ -51,24 +51,28 @@ namespace LoggerNET.Tests
         public void StartPageChoiceIsKept()
         {
             Settings.Instance.AllowCAT = false;
-            Properties.Settings.Default.ShowStartPage = true;
             var main = Ui.StartProgram();
-            Ui.Run(() =>
-            {
-                var page = main.OpenDockWindows.OfType<StartPageForm>().Single();
-                Ui.Field<RsCheckBox>(page, "rsCheckBox1").Checked = false;
-                page.Close();
-                Assert.False(page.Visible);
-                Assert.False(page.IsDisposed);
-            });
-            Ui.StopProgram(main);
-            // Saved with the program's settings at exit (the test host keeps them in memory).
-            Assert.False(Properties.Settings.Default.ShowStartPage);
-
-            main = Ui.StartProgram(restart: true);
             try
             {
-                Ui.Run(() => Assert.DoesNotContain(main.OpenDockWindows, f => f is StartPageForm));
+                foreach (bool show in new[] { false, true })
+                {
+                    Ui.Run(() =>
+                    {
+                        var page = main.ShowDockWindow(typeof(StartPageForm));
+                        Ui.Field<RsCheckBox>(page, "rsCheckBox1").Checked = show;
+                        // Closing hides it; unticked, it is left open at exit.
+                        if (show)
+                            page.Close();
+                        Assert.Equal(!show, page.Visible);
+                        Assert.False(page.IsDisposed);
+                    });
+                    Ui.StopProgram(main);
+                    // Read afresh from the file saved at exit, as a restart does.
+                    Properties.Settings.Default.Reload();
+                    Assert.Equal(show, Properties.Settings.Default.ShowStartPage);
+                    main = Ui.StartProgram(restart: true);
+                    Ui.Run(() => Assert.Equal(show, main.OpenDockWindows.Any(f => f is StartPageForm)));
+                }
             }
             finally
             {
@@ -145,25 +149,26 @@ namespace LoggerNET.Tests
                     Assert.Contains(main.OpenDockWindows, f => f is ANTForm);
                     Assert.DoesNotContain(main.OpenDockWindows, f => f is NewQSOForm);
 
-                    // The editor works on the main window's desktops; shown modeless here so that
-                    // its confirmations can be answered.
-                    var editor = new DesktopsEditorForm(Ui.Field<Desktops>(main, "fDesktops"));
-                    editor.Show();
-                    var list = Ui.Field<ListBox>(editor, "rsListBox1");
-                    Ui.Field<TextBox>(editor, "rsTextBox1").Text = "Мой стол";
-                    Ui.Field<Button>(editor, "renameButton").PerformClick();
-                    for (int i = 0; i < 3; i++)
-                    {
-                        list.SelectedIndex = list.Items.Count - 1;
-                        Ui.OnMessage(text => { }, DialogResult.Yes);
-                        Ui.Field<Button>(editor, "deleteButton").PerformClick();
-                    }
+                    // The active desktop is deleted three times over; the main window then shows
+                    // the windows of the one left, not those of the deleted ones.
                     string refused = null;
-                    list.SelectedIndex = 0;
-                    Ui.OnMessage(text => refused = text);
-                    Ui.Field<Button>(editor, "deleteButton").PerformClick();
+                    Ui.OnOpen<DesktopsEditorForm>(editor =>
+                    {
+                        var list = Ui.Field<ListBox>(editor, "rsListBox1");
+                        for (int i = 0; i < 4; i++)
+                        {
+                            list.SelectedIndex = 0;
+                            Ui.OnMessage(text => refused = text, DialogResult.Yes);
+                            Ui.Field<Button>(editor, "deleteButton").PerformClick();
+                        }
+                        Ui.Field<TextBox>(editor, "rsTextBox1").Text = "Мой стол";
+                        Ui.Field<Button>(editor, "renameButton").PerformClick();
+                        editor.Close();
+                    });
+                    Ui.Call(main, "mnuDesktopsEditor_Click", null, EventArgs.Empty);
                     Assert.Equal(Resources.Strings.DesktopsNotOneDelete, refused);
-                    editor.Close();
+                    Assert.DoesNotContain(main.OpenDockWindows, f => f is ANTForm);
+                    Assert.Contains(main.OpenDockWindows, f => f is RadioLibForm);
                 });
             }
             finally
@@ -173,7 +178,8 @@ namespace LoggerNET.Tests
             var desktops = Desktops.Load(Path.Combine(ConfigDirectory.Path, MainForm.DesktopsFileName));
             Assert.Equal(1, desktops.Count);
             Assert.Equal("Мой стол", desktops.Active.Name);
-            Assert.Contains(typeof(ANTForm).FullName, desktops.Active.Windows);
+            Assert.DoesNotContain(typeof(ANTForm).FullName, desktops.Active.Windows);
+            Assert.Contains(typeof(RadioLibForm).FullName, desktops.Active.Windows);
         }
 
         [Fact]
@@ -186,12 +192,35 @@ namespace LoggerNET.Tests
                 string backup = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ConfigDirectory.BackupFileExtention);
                 Settings.Instance.OmniRigHost = "saved";
                 Settings.Save();
-                Ui.Run(() => main.BackupSettings(backup));
+                Ui.Run(() =>
+                {
+                    Ui.Field<Desktops>(main, "fDesktops").Active.Name = "saved";
+                    main.BackupSettings(backup);
+                });
 
                 Settings.Instance.OmniRigHost = "changed";
                 Settings.Save();
-                Ui.Run(() => main.RestoreSettings(backup));
+                Ui.Run(() =>
+                {
+                    Ui.Field<ToolStripMenuItem>(main.OpenDockWindows.OfType<ClockForm>().Single(), "mnuUTCTime").PerformClick();
+                    Ui.Field<Desktops>(main, "fDesktops").Active.Name = "changed";
+                    main.RestoreSettings(backup);
+                });
                 Assert.Equal("saved", Settings.Instance.OmniRigHost);
+            }
+            finally
+            {
+                Ui.StopProgram(main);
+            }
+            // What the backup holds is shown and kept after exit and start.
+            main = Ui.StartProgram(restart: true);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Assert.False(Ui.Field<RsClock>(main.OpenDockWindows.OfType<ClockForm>().Single(), "rsClock1").UTC);
+                    Assert.Equal("saved", Ui.Field<Desktops>(main, "fDesktops").Active.Name);
+                });
             }
             finally
             {

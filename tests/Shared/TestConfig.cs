@@ -8,8 +8,9 @@ using Xunit;
 namespace LoggerNET.Tests
 {
     /// <summary>
-    /// Points the settings folder (ApplicationData, that is XDG_CONFIG_HOME under Mono) at a new
-    /// temporary folder, so that no test touches a real settings folder.
+    /// Points the settings folder (ApplicationData, that is XDG_CONFIG_HOME under Mono) and
+    /// LocalApplicationData (XDG_DATA_HOME, where Mono keeps user.config) at a new temporary
+    /// folder, so that no test touches a real settings folder.
     /// </summary>
     public static class TestConfig
     {
@@ -21,6 +22,7 @@ namespace LoggerNET.Tests
             string home = Path.Combine(Path.GetTempPath(), "loggernet-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(home, "local"));
             return home;
         }
     }

@@ -103,7 +103,8 @@ namespace LoggerNET.Forms
         }
 
         /// <summary>
-        /// Загружает рабочие столы; при первом запуске создаёт их из встроенных раскладок.
+        /// Загружает рабочие столы и открывает окна активного; при первом запуске создаёт их из
+        /// встроенных раскладок.
         /// </summary>
         private void LoadDesktops()
         {
@@ -116,6 +117,8 @@ namespace LoggerNET.Forms
                 AddDesktop("SWL - ручной ввод", Files.swlmanualdtlayout);
                 fDesktops.ActiveDesktopIndex = 0;
             }
+            CreateDesktopsMenu();
+            OpenActiveDesktop();
         }
 
         private void AddDesktop(string name, string layout)
@@ -126,10 +129,12 @@ namespace LoggerNET.Forms
         }
 
         /// <summary>
-        /// Открывает окна активного рабочего стола.
+        /// Закрывает открытые окна и открывает окна активного рабочего стола.
         /// </summary>
         private void OpenActiveDesktop()
         {
+            foreach (var form in OpenDockWindows.ToArray())
+                form.Close();
             foreach (string typeName in fDesktops.Active.Windows)
             {
                 Type type = typeof(MainForm).Assembly.GetType(typeName);
@@ -139,12 +144,13 @@ namespace LoggerNET.Forms
         }
 
         /// <summary>
-        /// Запоминает окна, открытые на покидаемом рабочем столе.
+        /// Запоминает окна, открытые на покидаемом рабочем столе; начальную страницу открывает
+        /// только её настройка.
         /// </summary>
         private void RememberDesktopWindows()
         {
             fDesktops.Active.Windows.Clear();
-            fDesktops.Active.Windows.AddRange(OpenDockWindows.Select(f => f.GetType().FullName));
+            fDesktops.Active.Windows.AddRange(OpenDockWindows.Where(f => !(f is StartPageForm)).Select(f => f.GetType().FullName));
         }
 
         /// <summary>
@@ -156,8 +162,6 @@ namespace LoggerNET.Forms
             if (index == fDesktops.ActiveDesktopIndex)
                 return;
             RememberDesktopWindows();
-            foreach (var form in OpenDockWindows.ToArray())
-                form.Close();
             fDesktops.ActiveDesktopIndex = index;
             OpenActiveDesktop();
             fDesktops.Save(DesktopsPath);
@@ -184,8 +188,12 @@ namespace LoggerNET.Forms
 
         private void mnuDesktopsEditor_Click(object sender, EventArgs e)
         {
+            var active = fDesktops.Active;
             using (var form = new DesktopsEditorForm(fDesktops))
                 form.ShowDialog(this);
+            // Удалён активный рабочий стол: окна его не запоминаются, показываются окна нового.
+            if (fDesktops.Active != active)
+                OpenActiveDesktop();
             fDesktops.Save(DesktopsPath);
             CreateDesktopsMenu();
         }
@@ -204,12 +212,17 @@ namespace LoggerNET.Forms
         }
 
         /// <summary>
-        /// Восстанавливает файлы настроек из файла резервной копии и перечитывает настройки.
+        /// Восстанавливает файлы настроек из файла резервной копии и перечитывает настройки; окна
+        /// освобождаются без сохранения своих настроек и открываются по восстановленным рабочим
+        /// столам.
         /// </summary>
         internal void RestoreSettings(string fileName)
         {
             ConfigDirectory.RestoreBackup(fileName);
             Settings.Load();
+            foreach (var form in fDockWindows.Values.Where(f => !(f is StartPageForm)).ToArray())
+                form.Dispose();
+            LoadDesktops();
         }
 
         private void mnuBackup_Click(object sender, EventArgs e)
@@ -276,10 +289,12 @@ namespace LoggerNET.Forms
         #endregion
 
         /// <summary>
-        /// Сохраняет настройки открытых окон.
+        /// Запоминает окна активного рабочего стола, сохраняет рабочие столы и настройки окон.
         /// </summary>
         private void SaveWindowsConfig()
         {
+            RememberDesktopWindows();
+            fDesktops.Save(DesktopsPath);
             foreach (var form in fDockWindows.Values)
                 form.SaveConfig();
         }
@@ -289,8 +304,6 @@ namespace LoggerNET.Forms
             base.OnLoad(e);
 
             LoadDesktops();
-            CreateDesktopsMenu();
-            OpenActiveDesktop();
             if (Properties.Settings.Default.ShowStartPage)
                 ShowDockWindow(typeof(StartPageForm));
             ConnectCAT();
@@ -326,8 +339,6 @@ namespace LoggerNET.Forms
                 Properties.Settings.Default.ShowStartPage = ((StartPageForm)startPage).ShowOnStartup;
                 Properties.Settings.Default.Save();
             }
-            RememberDesktopWindows();
-            fDesktops.Save(DesktopsPath);
             SaveWindowsConfig();
         }
 
