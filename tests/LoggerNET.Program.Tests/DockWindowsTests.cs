@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LoggerNET.CAT;
 using LoggerNET.Configuration;
+using LoggerNET.Controls;
 using LoggerNET.Controls.BandMap;
 using LoggerNET.Core;
 using LoggerNET.DBCore;
@@ -28,17 +29,28 @@ namespace LoggerNET.Tests
                 var grid = Ui.Field<RsDataGridView>(log, "rsDataGridView1");
                 Assert.Equal(0, grid.Rows.Count);
 
-                // Find and filter open their popups under their buttons, checked while open.
+                // Find and filter open their popups under their buttons, checked while open; keys
+                // reach their boxes. Find in the log, which holds no table, finds nothing.
                 foreach (var pair in new[] { "mnuFind searchPopupControl", "mnuFilter filterPopupControl" })
                 {
                     var names = pair.Split(' ');
                     var button = Ui.Field<ToolStripButton>(log, names[0]);
                     button.PerformClick();
                     var popup = Ui.Field<RsPopupControl>(log, names[1]);
-                    var window = Ui.Field<ToolStripDropDown>(popup, "fDropDown");
+                    var window = Ui.Field<Form>(popup, "fForm");
                     Assert.True(window.Visible && button.Checked);
                     Assert.Equal(button.Owner.PointToScreen(new Point(button.Bounds.Left, button.Owner.Height + 2)), window.Location);
                     Assert.Equal(window.Location, popup.Control.PointToScreen(Point.Empty));
+                    var search = popup.Control as DBSearch;
+                    var box = search != null ? Ui.Field<TextBoxBase>(Ui.Field<Control>(search, "rsServiceTextBox1"), "fTextBox")
+                        : Ui.Field<TextBoxBase>(popup.Control, "rsTextBox1");
+                    Ui.Type(box, "UA1AAA");
+                    Assert.Equal("UA1AAA", box.Text);
+                    if (search != null)
+                    {
+                        Ui.Field<Button>(search, "rsSpeedButton1").PerformClick();
+                        Assert.True(Ui.Field<Control>(search, "rsImageLabel1").Visible);
+                    }
                     // The close button on the popup's caption closes it.
                     Ui.Call(popup.Control, "rsCaptionPanel_ButtonClick", null, null);
                     Assert.False(window.Visible || button.Checked);

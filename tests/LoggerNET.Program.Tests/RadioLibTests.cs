@@ -99,10 +99,11 @@ namespace LoggerNET.Tests
                 var find = Ui.Field<RsSpeedButton>(search, "rsSpeedButton1");
                 var next = Ui.Field<RsSpeedButton>(search, "rsSpeedButton2");
                 var notFound = Ui.Field<Control>(search, "rsImageLabel1");
+                var text = Ui.Field<TextBoxBase>(Ui.Field<Control>(search, "rsServiceTextBox1"), "fTextBox");
                 Assert.Equal("Название", column.Text);
                 Assert.DoesNotContain("Guid", column.Items.Cast<string>());
 
-                Ui.Field<Control>(search, "rsServiceTextBox1").Text = "Радио";
+                Ui.Type(text, "Радио");
                 find.PerformClick();
                 Assert.Equal(0, grid.CurrentRowIndex);
                 Assert.True(next.Enabled);
@@ -114,7 +115,7 @@ namespace LoggerNET.Tests
                 Assert.False(next.Enabled);
                 find.PerformClick();
                 Assert.True(notFound.Visible);
-                Ui.Field<Control>(search, "rsServiceTextBox1").Text = "Эхо";
+                Ui.Type(text, "Эхо");
                 Assert.False(notFound.Visible);
                 find.PerformClick();
                 Assert.Equal(1, grid.CurrentRowIndex);
@@ -131,6 +132,10 @@ namespace LoggerNET.Tests
                 var messages = new List<string>();
                 Ui.OnMessage(messages.Add);
                 EditStation(form, "mnuNew", " ", "7000", Mode.AM, Sideband.None, "");
+                // The editor stays open after its own message, with what was typed.
+                var edit = Ui.Field<RadioLibEdit>(form, "radioLibEdit");
+                Assert.True(edit.Visible);
+                Assert.Equal("7000", Ui.Field<RsTextBox>(edit, "textFreq").Text);
                 Ui.OnMessage(messages.Add);
                 EditStation(form, "mnuNew", "Эхо", "", Mode.AM, Sideband.None, "");
                 Assert.Equal(new[] { "Не указано название радиостанции.", "Не указана частота радиостанции." }, messages);
@@ -185,11 +190,11 @@ namespace LoggerNET.Tests
             if (item != null)
                 Click(form, item);
             var edit = Ui.Field<RadioLibEdit>(form, "radioLibEdit");
-            Ui.Field<RsTextBox>(edit, "textName").Text = name;
-            Ui.Field<RsTextBox>(edit, "textFreq").Text = freq;
+            Ui.Type(Ui.Field<RsTextBox>(edit, "textName"), name);
+            Ui.Type(Ui.Field<RsTextBox>(edit, "textFreq"), freq);
             Ui.Field<RsComboBox>(edit, "comboMode").ItemIndex = (int)mode;
             Ui.Field<RsComboBox>(edit, "comboSideband").ItemIndex = (int)sideband;
-            Ui.Field<RsTextBox>(edit, "textComment").Text = comment;
+            Ui.Type(Ui.Field<RsTextBox>(edit, "textComment"), comment);
             Ui.Field<Button>(edit, "okButton").PerformClick();
             Ui.Pump(50);
         }

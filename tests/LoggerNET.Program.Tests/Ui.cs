@@ -69,6 +69,24 @@ namespace LoggerNET.Tests
         }
 
         /// <summary>
+        /// Types the text over the selected text of the box as the message loop passes keys on:
+        /// each key message goes through the box's preprocessing (dialog keys, shortcuts of the
+        /// menus) before it reaches the box.
+        /// </summary>
+        public static void Type(TextBoxBase box, string text)
+        {
+            box.Focus();
+            box.SelectAll();
+            foreach (char c in text)
+                foreach (int msg in new[] { 0x100, 0x102 }) // WM_KEYDOWN, WM_CHAR
+                {
+                    var m = Message.Create(box.Handle, msg, (IntPtr)(msg == 0x100 ? char.ToUpper(c) : c), IntPtr.Zero);
+                    if (box.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                        Call(box, "WndProc", m);
+                }
+        }
+
+        /// <summary>
         /// Once a window of type T opens (e.g. a modal dialog), hands it to the action.
         /// </summary>
         public static void OnOpen<T>(Action<T> action, Func<T, bool> match = null) where T : Form

@@ -67,10 +67,11 @@ namespace LoggerNET.Controls {
 		}
 
 		private void rsSpeedButton1_Click( object sender, EventArgs e ) {
-			rsImageLabel1.Visible = false;
+			// Without a table there is nothing to find: the not-found notice shows.
+			rsImageLabel1.Visible = fFinder == null;
 			// Find Next is enabled only when Find returns more than one, so a single match leaves
 			// nothing further to step to.
-			rsSpeedButton2.Enabled = fFinder.Find( rsComboBox1.Text, rsServiceTextBox1.Text, rsCheckBox1.Checked ) > 1;
+			rsSpeedButton2.Enabled = fFinder != null && fFinder.Find( rsComboBox1.Text, rsServiceTextBox1.Text, rsCheckBox1.Checked ) > 1;
 		}
 
 		private void rsServiceTextBox1_TextChanged( object sender, EventArgs e ) {

@@ -1,6 +1,6 @@
 // Stand-in for the vendor's control library (RsDesign.Controls.Popup): the tooltip that the
 // controls carry (shown with a Windows Forms ToolTip) and the popup that shows a control in a
-// drop-down (ToolStripDropDown with a ToolStripControlHost).
+// borderless window owned by the active form.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -178,7 +178,7 @@ namespace RsDesign.Controls.Popup
     {
         private Control fControl;
 
-        private ToolStripDropDown fDropDown;
+        private RsPopupForm fForm;
 
         /// <summary>
         /// Создаёт всплывающее окно.
@@ -228,9 +228,10 @@ namespace RsDesign.Controls.Popup
         {
             if (fControl == null) return;
 
-            CreateDropDown();
+            CreateForm();
             fControl.Visible = true;
-            fDropDown.Show(screenLocation);
+            fForm.Location = screenLocation;
+            fForm.Show(Form.ActiveForm);
             if (ShowActivate) fControl.Focus();
         }
 
@@ -244,24 +245,35 @@ namespace RsDesign.Controls.Popup
         /// </summary>
         public void EndInit()
         {
-            if (fControl != null) CreateDropDown();
+            if (fControl != null) CreateForm();
         }
 
         /// <summary>
         /// Создаёт окно при первом показе: элемент переходит в него с формы.
         /// </summary>
-        private void CreateDropDown()
+        private void CreateForm()
         {
-            if (fDropDown != null) return;
+            if (fForm != null) return;
 
+            // Mono's font is wider than the designer's: the control grows until its content shows
+            // whole, its size limits included.
+            Size size = fControl.Size;
+            foreach (Control child in fControl.Controls)
+            {
+                Size preferred = child.GetPreferredSize(Size.Empty);
+                size = new Size(Math.Max(size.Width, preferred.Width), Math.Max(size.Height, preferred.Height));
+            }
+            fControl.MaximumSize = size;
+            fControl.MinimumSize = size;
+            fControl.Size = size;
             if (fControl.Parent != null) fControl.Parent.Controls.Remove(fControl);
             // Mono leaves the hosted control where the designer put it on the form.
             fControl.Location = Point.Empty;
-            var host = new ToolStripControlHost(fControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = fControl.Size };
-            fDropDown = new ToolStripDropDown { Padding = Padding.Empty };
-            if (Font != null) fDropDown.Font = Font;
-            fDropDown.Items.Add(host);
-            fDropDown.Closed += (s, e) => Closed?.Invoke(this, e);
+            fForm = new RsPopupForm();
+            if (Font != null) fForm.Font = Font;
+            fForm.Controls.Add(fControl);
+            fForm.ClientSize = fControl.Size;
+            fForm.PopupClosed += (s, e) => Closed?.Invoke(this, e);
         }
 
         /// <summary>
@@ -269,11 +281,84 @@ namespace RsDesign.Controls.Popup
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && fDropDown != null)
+            if (disposing && fForm != null)
             {
-                fDropDown.Dispose();
-                fDropDown = null;
+                fForm.Dispose();
+                fForm = null;
             }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// Всплывающее окно: форма без рамки, в которой клавиши доходят до элемента, как в любой
+    /// форме. Закрывается щелчком мыши вне её, но не в окне сообщения, которое открыл её элемент.
+    /// </summary>
+    internal class RsPopupForm : Form, IMessageFilter
+    {
+        private const int WM_LBUTTONDOWN = 0x0201;
+
+        private const int WM_RBUTTONDOWN = 0x0204;
+
+        private const int WM_NCLBUTTONDOWN = 0x00A1;
+
+        /// <summary>
+        /// Создаёт окно.
+        /// </summary>
+        public RsPopupForm()
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
+        }
+
+        /// <summary>Возникает при закрытии окна.</summary>
+        public event ToolStripDropDownClosedEventHandler PopupClosed;
+
+        /// <summary>
+        /// Скрывает окно и сообщает о закрытии.
+        /// </summary>
+        public void ClosePopup(ToolStripDropDownCloseReason reason)
+        {
+            if (!Visible) return;
+            Hide();
+            PopupClosed?.Invoke(this, new ToolStripDropDownClosedEventArgs(reason));
+        }
+
+        /// <summary>
+        /// Следит за щелчками мыши, пока окно показано.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+                Application.AddMessageFilter(this);
+            else
+                Application.RemoveMessageFilter(this);
+        }
+
+        /// <summary>
+        /// Закрывает окно щелчком в другой форме, кроме модальной (окна сообщения); списки полей
+        /// со списком форм не имеют.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN || m.Msg == WM_NCLBUTTONDOWN)
+            {
+                Control target = Control.FromChildHandle(m.HWnd);
+                Form form = target == null ? null : target.FindForm();
+                if (form != null && form != this && !form.Modal)
+                    ClosePopup(ToolStripDropDownCloseReason.AppClicked);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Перестаёт следить за щелчками мыши.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            Application.RemoveMessageFilter(this);
             base.Dispose(disposing);
         }
     }

@@ -59,15 +59,8 @@ namespace RsDesign.Controls.STD
         /// </summary>
         public void ClosePopup()
         {
-            for (Control parent = Parent; parent != null; parent = parent.Parent)
-            {
-                var dropDown = parent as ToolStripDropDown;
-                if (dropDown != null)
-                {
-                    dropDown.Close();
-                    return;
-                }
-            }
+            var popup = FindForm() as RsPopupForm;
+            if (popup != null) popup.ClosePopup(ToolStripDropDownCloseReason.CloseCalled);
         }
     }
 
