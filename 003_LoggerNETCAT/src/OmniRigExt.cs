@@ -282,7 +282,11 @@ namespace LoggerNET.CAT
             fClient = new RigClient(true, settings.OmniRigPollInterval);
 
 			if (!fClient.IsInstall)
+			{
+				fClient.Dispose();
+				fClient = null;
 				throw new ApplicationException(Strings.ErrorOmniRigNotInstall);
+			}
 
 			try
 			{
@@ -314,6 +318,9 @@ namespace LoggerNET.CAT
 			}
 			catch
 			{
+				fIsConnected = false;
+				ActiveRig = null;
+
 				if (fClient != null)
 				{
 					fClient.Dispose();
@@ -345,7 +352,11 @@ namespace LoggerNET.CAT
             fClient = new RigClient(true, settings.OmniRigPollInterval);
 
 			if (!fClient.IsInstall)
+			{
+				fClient.Dispose();
+				fClient = null;
 				throw new ApplicationException(Strings.ErrorOmniRigNotInstall);
+			}
 
 			Task.Factory.StartNew(() =>
 			{
@@ -383,6 +394,9 @@ namespace LoggerNET.CAT
 					}
 					catch
 					{
+						fIsConnected = false;
+						ActiveRig = null;
+
 						if (fClient != null)
 						{
 							fClient.Dispose();
@@ -522,7 +536,9 @@ namespace LoggerNET.CAT
 			if (ActiveRig == null)
 				return false;
 
-			AddBandToHistory();
+			// Before the first poll no band is current, so there is none to keep.
+			if (fCurrentBand != null)
+				AddBandToHistory();
 			BandsHistory.Save();
 
 			var band = DataSources.BandsPlan.GetBand(bandName);

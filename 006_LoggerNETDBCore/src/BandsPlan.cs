@@ -61,9 +61,9 @@ namespace LoggerNET.DBCore
         /// </summary>
         public void LoadData()
         {
-            // The old data is dropped and the table is marked closed before the file check, so a
-            // failed load never leaves stale bands in use.
-            DataSet.Clear();
+            // The old table is dropped and the table is marked closed before the file check, so a
+            // failed load never leaves stale bands in use and a reload reads the schema afresh.
+            DataSet.Reset();
             IsOpen = false;
 
             if (!File.Exists(DataPath))

@@ -127,16 +127,16 @@ namespace LoggerNET.DBCore
 
                 //формирование char и varchar условия
                 if (type == typeof(string))
-                    criterion = string.Format("{0} LIKE '{1}{2}'",
+                    criterion = string.Format("[{0}] LIKE '{1}{2}'",
                         fieldName,
                         Convert.ToString(value).Replace("'", "''"),
                         wholeWord ? string.Empty : "*");
                 // формирование целочисленного числового условия
                 else if (type == typeof(int))
-                    criterion = wholeWord ? string.Format("{0} = {1}", fieldName, value) : string.Format("{0} >= {1}", fieldName, value);
+                    criterion = wholeWord ? string.Format("[{0}] = {1}", fieldName, value) : string.Format("[{0}] >= {1}", fieldName, value);
 
-                // выполнение поиска
-                fRows = fDataTable.Select(criterion);
+                // выполнение поиска; по столбцам других типов поиск не выполняется
+                fRows = criterion != null ? fDataTable.Select(criterion) : new DataRow[0];
 
                 // количество найденных строк
                 fRowsCount = fRows.Count();

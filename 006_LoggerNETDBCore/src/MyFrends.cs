@@ -78,8 +78,8 @@ namespace LoggerNET.DBCore
                             }
                         // The thumbnail is stored as an uncompressed BMP, so the blob size grows
                         // with pixel count.
-                        var bmp = bp.GetThumbnailImage((int)x, (int)y, null, IntPtr.Zero);
-                        bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
+                        using (var bmp = bp.GetThumbnailImage((int)x, (int)y, null, IntPtr.Zero))
+                            bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
                     }
                     ms.Seek(0, SeekOrigin.Begin);
                     using (BinaryReader br = new BinaryReader(ms))
@@ -199,12 +199,13 @@ namespace LoggerNET.DBCore
                     var ms = new MemoryStream(data);
                     try
                     {
-                        return System.Drawing.Image.FromStream(ms);
+                        // GDI+ images decoded from a stream expect it to stay open for their
+                        // lifetime, so a copy that needs no stream is returned.
+                        using (var image = System.Drawing.Image.FromStream(ms))
+                            return new System.Drawing.Bitmap(image);
                     }
                     finally
                     {
-                        // The stream is disposed right after FromStream, although GDI+ images
-                        // decoded from a stream expect it to stay open for their lifetime.
                         if (ms != null) ms.Dispose();
                     }
                 }

@@ -215,11 +215,12 @@ namespace LoggerNET.DBCore
                         {
                             try
                             {
+                                // Rows are accepted only after the commit, so that a failed
+                                // write leaves RejectChanges every change to undo.
+                                _DataAdapter.AcceptChangesDuringUpdate = false;
                                 _DataAdapter.Update(DataSet);
-                                // Accepted before commit so the in-memory table is clean; if
-                                // commit then fails, RejectChanges has nothing left to undo.
-                                _DataSource.AcceptChanges();
                                 transaction.Commit();
+                                _DataSource.AcceptChanges();
                                 var args = EventArgs.Empty;
                                 // RowAdded is raised only when the caller asks, because a new row
                                 // is not distinguishable here from an edit.

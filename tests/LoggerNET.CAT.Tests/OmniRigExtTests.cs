@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using LoggerNET.CAT;
 using LoggerNET.Configuration;
@@ -133,6 +134,16 @@ namespace LoggerNET.Tests
                 Assert.False(OmniRigExt.IsConnected);
                 Assert.Null(OmniRigExt.ActiveRig);
                 Assert.Equal(1, disconnected);
+
+                // A failure after connecting leaves no connection behind; the next Connect connects.
+                EventHandler failing = (s, e) => { throw new InvalidOperationException(); };
+                OmniRigExt.Connected += failing;
+                Assert.Throws<ApplicationException>(() => OmniRigExt.Connect());
+                OmniRigExt.Connected -= failing;
+                Assert.False(OmniRigExt.IsConnected);
+                Assert.Null(OmniRigExt.ActiveRig);
+                OmniRigExt.Connect();
+                Assert.NotNull(OmniRigExt.Client);
             }
             finally
             {
@@ -244,6 +255,10 @@ namespace LoggerNET.Tests
             settings.ModeFromBandPlan = false;
             settings.OffAutoSideband = true;
             OmniRigExt.Connect();
+            // Before the first poll of the program's first connect no band is current: none is kept.
+            typeof(OmniRigExt).GetField("fCurrentBand", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Assert.True(OmniRigExt.SetBand("40м"));
+            Assert.Empty(BandsHistory.Instance);
             Tune(7020000, RigParam.CW_L);
 
             // Never visited: the band's start.

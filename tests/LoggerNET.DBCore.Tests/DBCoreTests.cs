@@ -199,6 +199,12 @@ namespace LoggerNET.Tests
 
             Assert.Equal(0, finder.Find("Диапазон", "99"));
             Assert.True(notFound);
+
+            // A column name with spaces and commas.
+            var frends = new MyFrends();
+            frends.LoadData();
+            frends.AddNewRow("UA3AAA", "Иванов Иван Иванович", "", "", "", "", "", "", DateTime.Today, "", null);
+            Assert.Equal(1, new Finder(frends.DataSource).Find(MyFrends.FIO, "Иванов"));
         }
     }
 }

@@ -155,6 +155,9 @@ namespace LoggerNET.Tests
                 bar = Ui.Field<ToolStrip>(form, "rsToolStrip1");
                 Assert.Equal(DataSources.BandsPlan.BandNames, bar.Items.Cast<ToolStripItem>().Select(i => i.Text));
                 Assert.Equal("14", CheckedBand(form));
+
+                // The scale reads in MHz, below 1 MHz too.
+                Assert.Equal("0.475", Ui.Call(map, "FormatFreq", 475.0));
             });
         }
 

@@ -123,6 +123,11 @@ namespace LoggerNET.Tests
                     form = (RigForm)main.ShowDockWindow(typeof(RigForm));
                     Assert.Equal(Color.Red.ToArgb(), Ui.Field<DigiDisplay>(form, "digiDisplay1").BackColor.ToArgb());
                     Assert.False(Ui.Field<Control>(form, "rsStatusStrip1").Visible);
+
+                    // Connected again, the status no longer says that CAT is off.
+                    OmniRigExt.Disconnect();
+                    OmniRigExt.Connect();
+                    Assert.Equal("", Ui.Field<ToolStripStatusLabel>(form, "bandStatusLabel").Text);
                 });
             }
             finally

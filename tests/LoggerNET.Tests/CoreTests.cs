@@ -44,6 +44,7 @@ namespace LoggerNET.Tests
             Assert.Equal("Долгота: 37°30' З; Широта: 55°45' Ю", Conversion.LatLongToStr(-37.5, -55.75, false, false));
             Assert.Equal("KO85SS", Conversion.LatLongToGrid(37.5, 55.75));
             Assert.Equal("FM18LV", Conversion.LatLongToGrid(-77.0365, 38.8977));
+            Assert.Equal("QF56OD", Conversion.LatLongToGrid(151.2, -33.87));
             Assert.Equal("KO85SX", Conversion.LatLongToGrid(37.5, 55.99));
             Assert.Equal(string.Empty, Conversion.LatLongToGrid(Conversion.NotCoordinates, 10));
         }

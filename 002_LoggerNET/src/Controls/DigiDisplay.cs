@@ -138,7 +138,10 @@ namespace LoggerNET.Controls
                     rec.X = (int)e.Graphics.MeasureString("WWW", Font).Width + 2;
                     rec.Width -= rec.X;
                     if (!string.IsNullOrWhiteSpace(fTastatureValue))
+                    {
                         rec.Y = 5;
+                        rec.Height -= 5;
+                    }
                     e.Graphics.DrawString(Text, fDigiFont, brush, rec, fmt);
                 }
 

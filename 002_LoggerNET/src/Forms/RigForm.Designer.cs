@@ -13,6 +13,7 @@ namespace LoggerNET.Forms
                 LoggerNET.CAT.OmniRigExt.DataPresent -= OmniRigExt_DataPresent;
                 LoggerNET.CAT.OmniRigExt.BandChanged -= OmniRigExt_BandChanged;
                 LoggerNET.CAT.OmniRigExt.Disconnected -= OmniRigExt_Disconnected;
+                LoggerNET.CAT.OmniRigExt.Connected -= OmniRigExt_Connected;
             }
             base.Dispose(disposing);
         }

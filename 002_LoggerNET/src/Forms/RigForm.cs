@@ -32,6 +32,7 @@ namespace LoggerNET.Forms
             OmniRigExt.DataPresent += OmniRigExt_DataPresent;
             OmniRigExt.BandChanged += OmniRigExt_BandChanged;
             OmniRigExt.Disconnected += OmniRigExt_Disconnected;
+            OmniRigExt.Connected += OmniRigExt_Connected;
         }
 
         protected override void OnConfigurationLoaded(EventArgs e)
@@ -78,6 +79,11 @@ namespace LoggerNET.Forms
         private void OmniRigExt_Disconnected(object sender, EventArgs e)
         {
             bandStatusLabel.Text = Strings.CATDisabled;
+        }
+
+        private void OmniRigExt_Connected(object sender, EventArgs e)
+        {
+            bandStatusLabel.Text = string.Empty;
         }
 
         private void digiDisplay1_MouseEnter(object sender, EventArgs e)

@@ -49,7 +49,9 @@ namespace LoggerNET.Controls.BandMap
 
             // The callsign is measured with the owner's font. The box gets 6 pixels of padding and
             // the spot itself gets 2.
-            SizeF size = fOwner.CreateGraphics().MeasureString(spot.Data.Callsign, fOwner.Font);
+            SizeF size;
+            using (Graphics g = fOwner.CreateGraphics())
+                size = g.MeasureString(spot.Data.Callsign, fOwner.Font);
 
             fWidth = (int)size.Width + 6;
             fHeight = (int)size.Height + 6;
@@ -206,7 +208,9 @@ namespace LoggerNET.Controls.BandMap
 
         public void AddChildSpot(Spot spot)
         {
-            SizeF size = fOwner.CreateGraphics().MeasureString(spot.Data.Callsign, fOwner.Font);
+            SizeF size;
+            using (Graphics g = fOwner.CreateGraphics())
+                size = g.MeasureString(spot.Data.Callsign, fOwner.Font);
 
             spot.Owner = this;
             // Child spots start 16 pixels in from the box edge so they clear the expand button.
@@ -246,7 +250,12 @@ namespace LoggerNET.Controls.BandMap
                     fOwner.MouseUp -= new MouseEventHandler(Owner_MouseUp);
                     fOwner = null;
                 }
-                else Realign();
+                else
+                {
+                    // A lone spot is never expanded, as the Expanded setter keeps it.
+                    if (fSpots.Count == 1) fExpanded = false;
+                    Realign();
+                }
             }
         }
 
@@ -517,12 +526,14 @@ namespace LoggerNET.Controls.BandMap
 
                 if (fSpots.Count > 1)
                 {
-                    Image expandButton = fExpanded ? Res.Expanded : Res.Collapsed;
-                    // The button is centred vertically on the first row and placed one pixel
-                    // inside the box edge.
-                    fExpandButtonBounds = new Rectangle(new Point(Bounds.Left + 1, FirstSpot.Top + FirstSpot.Bounds.Height / 2 - expandButton.Height / 2), expandButton.Size);
+                    using (Image expandButton = fExpanded ? Res.Expanded : Res.Collapsed)
+                    {
+                        // The button is centred vertically on the first row and placed one pixel
+                        // inside the box edge.
+                        fExpandButtonBounds = new Rectangle(new Point(Bounds.Left + 1, FirstSpot.Top + FirstSpot.Bounds.Height / 2 - expandButton.Height / 2), expandButton.Size);
 
-                    GraphicHelper.DrawTransparentImage(e.Graphics, expandButton, fExpandButtonBounds.Left, fExpandButtonBounds.Top);
+                        GraphicHelper.DrawTransparentImage(e.Graphics, expandButton, fExpandButtonBounds.Left, fExpandButtonBounds.Top);
+                    }
 
                     // The frame is drawn only for grouped boxes. A single spot shows its status
                     // through its fill alone.

@@ -561,7 +561,7 @@ namespace LoggerNET.Controls.BandMap
     }
 
     /// <summary>
-    /// Example: 7100 becomes "7100", the rounded thousands "7" take one digit, giving "7.100".
+    /// Example: 7100 becomes "7100", the whole thousands "7" take one digit, giving "7.100".
     /// Below 1000 kHz the result is prefixed with "0.". A comma decimal separator is replaced so
     /// output does not depend on culture.
     /// </summary>
@@ -577,9 +577,9 @@ namespace LoggerNET.Controls.BandMap
 
       double val = freq / 1000;
 
-      string value1 = ((int)Math.Round(val)).ToString();
+      string value1 = ((int)val).ToString();
 
-      return val >= 1 ? result.Insert(value1.Length, ".") : result.Insert(1, "0.");
+      return val >= 1 ? result.Insert(value1.Length, ".") : result.Insert(0, "0.");
     }
 
     protected override void OnPaintBackground(PaintEventArgs pevent)

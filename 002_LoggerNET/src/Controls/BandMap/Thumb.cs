@@ -42,10 +42,10 @@ namespace LoggerNET.Controls.BandMap
 
     private void Owner_Paint(object sender, PaintEventArgs e)
     {
-      Image imThumb = Res.thumb;
       // Keep in step with the X in Bounds.
       int dx = 79;
-      GraphicHelper.DrawTransparentImage(e.Graphics, imThumb, dx, fTop);
+      using (Image imThumb = Res.thumb)
+        GraphicHelper.DrawTransparentImage(e.Graphics, imThumb, dx, fTop);
     }
   }
 }

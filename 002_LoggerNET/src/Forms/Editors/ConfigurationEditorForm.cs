@@ -163,7 +163,7 @@ namespace LoggerNET.Forms.Editors
             if (cfg.AllowCAT)
             {
                 // fPrevCATEnable becomes true only here. If CAT was off at load it stays false,
-                // and saveButton_Click will never disconnect on OK.
+                // and saveButton_Click disconnects on OK only a connection opened in this dialog.
                 rsGroupBox2.Enabled =
                 rsGroupBox1.Enabled =
                 rsCheckBox2.Enabled = fPrevCATEnable = true;
@@ -239,7 +239,7 @@ namespace LoggerNET.Forms.Editors
             var cfg = Settings.Instance;
 
             // установка/разрыв соединения с OmniRig.NET
-            if (fPrevCATEnable && !cfg.AllowCAT)
+            if ((fPrevCATEnable || OmniRigExt.IsConnected) && !cfg.AllowCAT)
                 OmniRigExt.Disconnect();
             else if (cfg.AllowCAT && !OmniRigExt.IsConnected)
                 ConnectedToOmniRig();
