@@ -145,31 +145,31 @@ namespace LoggerNET.GeoUtils
 				return string.Empty;
 			
 			double y, x;
-			int n1, n2, n3, n4, n5, n6;
+			int lonField, latField, lonSquare, latSquare, lonSubsquare, latSubsquare;
 			StringBuilder sb;
 			
 			// Offsetting by 90 and 180 makes both values non-negative, so truncation acts as floor
 			// and every index starts at 1.
 			y = lat + 90;
 			x = lon + 180;
-			n1 = (int) Math.Truncate(x/20)+1;
-			n2 = (int) Math.Truncate(y/10)+1;
+			lonField = (int) Math.Truncate(x/20)+1;
+			latField = (int) Math.Truncate(y/10)+1;
 			// This is the two-degree column inside the twenty-degree band, in the range 1..10.
-			n3 = (int) (Math.Truncate(x/2)-Math.Truncate(x/20)*10) + 1;
-			n4 = (int) (Math.Truncate(y)-Math.Truncate(y/10)*10) + 1;
-			n5 = (int) Math.Truncate(Math.Abs((Math.Truncate(x)-x)*60)/5) + 1;
+			lonSquare = (int) (Math.Truncate(x/2)-Math.Truncate(x/20)*10) + 1;
+			latSquare = (int) (Math.Truncate(y)-Math.Truncate(y/10)*10) + 1;
+			lonSubsquare = (int) Math.Truncate(Math.Abs((Math.Truncate(x)-x)*60)/5) + 1;
 			// Five-minute columns span a two-degree cell: odd whole degrees take the second twelve
 			// columns. For lon 37.5, 30 minutes gives 7, plus 12 gives 19.
 			if (Math.Truncate(x) % 2 != 0)
-				n5 += 12;
-			n6 = (int) Math.Truncate(Math.Abs((Math.Truncate(y)-y)*60)/2.5) + 1;
+				lonSubsquare += 12;
+			latSubsquare = (int) Math.Truncate(Math.Abs((Math.Truncate(y)-y)*60)/2.5) + 1;
 			sb = new StringBuilder();
 			// Each lookup string starts with a space so that index 1 maps to the first letter or
-			// digit. Example: lon 37.5, lat 55.75 gives n1=11 'K', n2=15 'O', n3=9 '8', n4=6 '5',
-			// n5=19 'S', n6=19 'S'.
-			sb.Append(new char[] { " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n1], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n2],
-			          " 0123456789"[n3], " 0123456789"[n4],
-			          " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n5], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[n6] });
+			// digit. Example: lon 37.5, lat 55.75 gives lonField=11 'K', latField=15 'O',
+			// lonSquare=9 '8', latSquare=6 '5', lonSubsquare=19 'S', latSubsquare=19 'S'.
+			sb.Append(new char[] { " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[lonField], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[latField],
+			          " 0123456789"[lonSquare], " 0123456789"[latSquare],
+			          " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[lonSubsquare], " ABCDEFGHIJKLMNOPQRSTUVWXYZ"[latSubsquare] });
 			return sb.ToString();
 		}
 	}
