@@ -21,49 +21,49 @@ namespace LoggerNET.Core
                 Directory.CreateDirectory(dir);
 
             // Bands Plan
-            string fwp = ConfigPaths.BandsPlanPath;
+            string filePath = ConfigPaths.BandsPlanPath;
             // Only missing files are restored, so existing user data is never overwritten. Each
             // file is written from its embedded resource.
-            if (!File.Exists(fwp))
+            if (!File.Exists(filePath))
             {
                 try
                 {
                     // The bands plan is a text resource, while the two SQLite databases below are
                     // binary and are written with WriteAllBytes.
-                    File.WriteAllText(fwp, Files.BandsPlan);
+                    File.WriteAllText(filePath, Files.BandsPlan);
                 }
                 catch
                 {
                     // Any write failure is replaced by an ApplicationException that names the file
                     // and directory. The original exception is discarded, and later files are not
                     // attempted.
-                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "bandsplan.xml", Path.GetDirectoryName(fwp)));
+                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "bandsplan.xml", Path.GetDirectoryName(filePath)));
                 }
             }
             // RadioStations
-            fwp = ConfigPaths.RadioStationsPath;
-            if (!File.Exists(fwp))
+            filePath = ConfigPaths.RadioStationsPath;
+            if (!File.Exists(filePath))
             {
                 try
                 {
-                    File.WriteAllBytes(fwp, Files.radiostations);
+                    File.WriteAllBytes(filePath, Files.radiostations);
                 }
                 catch
                 {
-                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "radiostations.sqlite", Path.GetDirectoryName(fwp)));
+                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "radiostations.sqlite", Path.GetDirectoryName(filePath)));
                 }
             }
             // My Frend's
-            fwp = ConfigPaths.MyFrendsPath;
-            if (!File.Exists(fwp))
+            filePath = ConfigPaths.MyFrendsPath;
+            if (!File.Exists(filePath))
             {
                 try
                 {
-                    File.WriteAllBytes(fwp, Files.myfrends);
+                    File.WriteAllBytes(filePath, Files.myfrends);
                 }
                 catch
                 {
-                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "myfrends.sqlite", Path.GetDirectoryName(fwp)));
+                    throw new ApplicationException(string.Format(Strings.RecoveryErrorCreateFile, "myfrends.sqlite", Path.GetDirectoryName(filePath)));
                 }
             }
         }
