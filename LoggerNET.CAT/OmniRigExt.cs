@@ -75,9 +75,9 @@ namespace LoggerNET.CAT
 			// After a frequency change this method may itself call SetMode, so the next
 			// DataPresent callback is swallowed once to avoid reacting to the echo of our own
 			// change.
-			if (_continue)
+			if (fSkipNextDataPresent)
 			{
-				_continue = false;
+				fSkipNextDataPresent = false;
 				return;
 			}
 
@@ -95,7 +95,7 @@ namespace LoggerNET.CAT
 				{
 					// Set before SetMode so the callback produced by our own mode write is
 					// skipped.
-					_continue = true;
+					fSkipNextDataPresent = true;
 
 					fCurrentFreq = newFreq;
 
@@ -148,7 +148,7 @@ namespace LoggerNET.CAT
 			}
 		}
 
-		private static bool _continue = false;
+		private static bool fSkipNextDataPresent = false;
 
 		public static bool IsConnected
 		{
@@ -546,11 +546,11 @@ namespace LoggerNET.CAT
 			if (band != null)
 			{
 				// verification for the existence
-				var builderHist = BandsHistory.Instance;
+				var history = BandsHistory.Instance;
 
-				if (builderHist.ContainsKey(bandName))
+				if (history.ContainsKey(bandName))
 				{
-					var bandInfo = builderHist[bandName];
+					var bandInfo = history[bandName];
 
 					ActiveRig.SetActualFreq(bandInfo.Freq);
 					SetMode(bandInfo.Mode, bandInfo.Sideband);
