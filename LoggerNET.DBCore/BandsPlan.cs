@@ -168,9 +168,9 @@ namespace LoggerNET.DBCore
             if (!IsOpen)
                 return null;
 
-            var rows = from field in DataSource.AsEnumerable()
-                       where field.Field<string>(Band) == bandName
-                       select field;
+            var rows = from bandRow in DataSource.AsEnumerable()
+                       where bandRow.Field<string>(Band) == bandName
+                       select bandRow;
 
             // Band is a unique column, so the count is 0 or 1; a missing name yields null. The
             // comparison is case-sensitive.
@@ -195,9 +195,9 @@ namespace LoggerNET.DBCore
             if (!IsOpen)
                 return null;
 
-            var rows = from field in DataSource.AsEnumerable()
-                       where (freq >= (field.Field<int>(Begin) * 1000) && freq <= (field.Field<int>(End) * 1000))
-                       select field;
+            var rows = from bandRow in DataSource.AsEnumerable()
+                       where (freq >= (bandRow.Field<int>(Begin) * 1000) && freq <= (bandRow.Field<int>(End) * 1000))
+                       select bandRow;
 
             // Exactly one match is required: a frequency outside every band, or one that lies in
             // two overlapping bands, yields null.

@@ -84,8 +84,7 @@ namespace LoggerNET.DBCore
                     ms.Seek(0, SeekOrigin.Begin);
                     using (BinaryReader br = new BinaryReader(ms))
                     {
-                        byte[] binData = br.ReadBytes((int)ms.Length);
-                        row[Photo] = binData;
+                        row[Photo] = br.ReadBytes((int)ms.Length);
                     }
                 }
             }
@@ -113,7 +112,7 @@ namespace LoggerNET.DBCore
             {
                 // New row gets its own Guid key string.
                 DataRow row = this.DataSource.NewRow();
-                row["Guid"] = Guid.NewGuid().ToString();
+                row[DataSources.Guid] = Guid.NewGuid().ToString();
                 row[Callsign] = callsign;
                 row[FIO] = fio;
                 row[Address] = address;

@@ -49,7 +49,7 @@ namespace LoggerNET.DBCore
             try
             {
                 DataRow row = DataSource.NewRow();
-                row["Guid"] = Guid.NewGuid().ToString();
+                row[DataSources.Guid] = Guid.NewGuid().ToString();
                 row[Name] = name;
                 row[Freq] = freq;
                 row[Mode] = mode.ToString();
