@@ -86,7 +86,7 @@ namespace LoggerNET.Forms
             this.mnuOptions.Name = "mnuOptions";
             this.mnuOptions.Size = new System.Drawing.Size(166, 22);
             this.mnuOptions.Text = "Настройки";
-            this.mnuOptions.Click += new System.EventHandler(this.mnuIntensityShadow_Click);
+            this.mnuOptions.Click += new System.EventHandler(this.mnuOptions_Click);
             // 
             // rsStatusStrip1
             // 

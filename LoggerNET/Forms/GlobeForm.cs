@@ -191,7 +191,7 @@ namespace LoggerNET.Forms
             _Globe.Update();
         }
 
-        private void mnuIntensityShadow_Click(object sender, EventArgs e)
+        private void mnuOptions_Click(object sender, EventArgs e)
         {
             try
             {
