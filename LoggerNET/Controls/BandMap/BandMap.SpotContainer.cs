@@ -136,7 +136,7 @@ namespace LoggerNET.Controls.BandMap
             {
                 // The left edge is fixed at x = 104, so every container shares one column and only
                 // Top varies.
-                var bounds = new Rectangle(new Point(104, fTop), new Size(fWidth, fHeight));
+                var bounds = new Rectangle(new Point(BandMap.SpotContainersLeft, fTop), new Size(fWidth, fHeight));
 
                 if (fExpanded)
                 {
@@ -278,8 +278,8 @@ namespace LoggerNET.Controls.BandMap
 
         private void Realign()
         {
-            int left;
-            int h2 = 0;
+            int rowOffset;
+            int gapOffset = 0;
 
             bool isMultiple = fSpots.Count > 1;
 
@@ -287,10 +287,10 @@ namespace LoggerNET.Controls.BandMap
             {
                 // Rows are stacked with a 2-pixel gap. Row i sits at fTop + 2 + i*height + 2*i;
                 // for example, with height 16, row 2 is at fTop + 38.
-                if (i > 0) h2 = 2 * i;
-                left = fSpots[i].Height * i;
+                if (i > 0) gapOffset = 2 * i;
+                rowOffset = fSpots[i].Height * i;
 
-                fSpots[i].Top = fTop + 2 + left + h2;
+                fSpots[i].Top = fTop + 2 + rowOffset + gapOffset;
                 // A single spot keeps the Left it was given at construction. Only grouped spots
                 // are shifted right of the button.
                 if (isMultiple) fSpots[i].Left = Bounds.Left + 15;
@@ -310,7 +310,7 @@ namespace LoggerNET.Controls.BandMap
 
             // The hit box is grown by 2 pixels in height to cover the gap between rows, so moving
             // the mouse between spots does not drop the hover.
-            Func<Rectangle, Rectangle> _rectAction = (rect) =>
+            Func<Rectangle, Rectangle> growHitBox = (rect) =>
                 {
                     rect.Height += 2;
 
@@ -325,14 +325,14 @@ namespace LoggerNET.Controls.BandMap
             {
                 // This checks spots from all containers. Only spots in expanded containers count
                 // here, because an expanded box can overlap its neighbours.
-                if (_rectAction(spot.Bounds).Contains(point) && spot.Owner.Expanded) 
+                if (growHitBox(spot.Bounds).Contains(point) && spot.Owner.Expanded) 
                     spots.Add(spot);
             }
 
             if (spots.Count != 0)
             {
-                foreach (Spot _spot in fOwner.Spots)
-                    _spot.MouseInBounds = false;
+                foreach (Spot spot in fOwner.Spots)
+                    spot.MouseInBounds = false;
 
                 // When several expanded boxes overlap, the one with the highest ID wins the hover.
                 // The indexer assumes ID matches the container's position in SpotsContainers.
@@ -340,7 +340,7 @@ namespace LoggerNET.Controls.BandMap
 
                 foreach (Spot spot in spotContainer.Spots)
                 {
-                    if (_rectAction(spot.Bounds).Contains(point))
+                    if (growHitBox(spot.Bounds).Contains(point))
                     {
                         spot.MouseInBounds = true;
                         break;

@@ -294,12 +294,10 @@ namespace LoggerNET.Controls.BandMap
         
         fValue = value;
 
-        Spot spot;
         List<Spot> spotsExpaned;
 
-        foreach (Spot spot_loopVariable in Spots)
+        foreach (Spot spot in Spots)
         {
-          spot = spot_loopVariable;
           spot.Selected = false;
         }
 
@@ -314,9 +312,8 @@ namespace LoggerNET.Controls.BandMap
             spotsExpaned = container.FindSpots(fValue - DeltaFreq, fValue + DeltaFreq);
             container.Expanded = (spotsExpaned.Count != 0);
 
-            foreach (Spot spot_loopVariable in spotsExpaned)
+            foreach (Spot spot in spotsExpaned)
             {
-              spot = spot_loopVariable;
               spot.Selected = true;
             }
           }
@@ -448,11 +445,10 @@ namespace LoggerNET.Controls.BandMap
 
     public SpotData FindSpot(string id)
     {
-      SpotContainer container;
       SpotData result = null;
       // The lambda stores the match in result as a side effect; Find only serves to stop at the
       // first container that has it.
-      container = fContainers.Find(c => (result = c.FindSpot(id)) != null);
+      fContainers.Find(c => (result = c.FindSpot(id)) != null);
       return result;
     }
 
@@ -504,10 +500,10 @@ namespace LoggerNET.Controls.BandMap
 
     private void MoveContainers()
     {
-      double y = fVirtualHeight / (MaxFreq - MinFreq);
+      double deltaY = fVirtualHeight / (MaxFreq - MinFreq);
 
       foreach (SpotContainer container in fContainers)
-        container.Top = (int)((MaxFreq - (fDelta * 10) - container.MinFreq) * y) - (container.FirstSpot.Bounds.Height / 2) - 2;
+        container.Top = (int)((MaxFreq - (fDelta * 10) - container.MinFreq) * deltaY) - (container.FirstSpot.Bounds.Height / 2) - 2;
     }
 
     private void SetThumbPosition(double value)
@@ -577,9 +573,9 @@ namespace LoggerNET.Controls.BandMap
 
       double val = freq / 1000;
 
-      string value1 = ((int)val).ToString();
+      string wholeMhz = ((int)val).ToString();
 
-      return val >= 1 ? result.Insert(value1.Length, ".") : result.Insert(0, "0.");
+      return val >= 1 ? result.Insert(wholeMhz.Length, ".") : result.Insert(0, "0.");
     }
 
     protected override void OnPaintBackground(PaintEventArgs pevent)
@@ -669,13 +665,13 @@ namespace LoggerNET.Controls.BandMap
         }
       }
 
-      int currentY = Height;
+      int height = Height;
 
-      var targetRect2 = new Rectangle(SliderLeft, 0, SliderImage.Width, currentY);
+      var sliderRect = new Rectangle(SliderLeft, 0, SliderImage.Width, height);
 
       // The slider image is stretched to the full control height, and its last pixel row is
       // excluded from the source.
-      g.DrawImage(SliderImage, targetRect2, new Rectangle(0, 0, SliderImage.Width, SliderImage.Height - 1), GraphicsUnit.Pixel);    
+      g.DrawImage(SliderImage, sliderRect, new Rectangle(0, 0, SliderImage.Width, SliderImage.Height - 1), GraphicsUnit.Pixel);    
       
       if (fMaxFreq > fMinFreq)
       {
@@ -686,7 +682,7 @@ namespace LoggerNET.Controls.BandMap
 
         var y = 0;
         // Minor ticks are every 7 px of client height, independent of zoom and scroll.
-        var step = currentY / PixelKHz;
+        var step = height / PixelKHz;
 
         for (var i = 0; i <= step; i++)
         {
@@ -701,7 +697,7 @@ namespace LoggerNET.Controls.BandMap
         {
           y = (int)((i - fDelta) * deltaHigh);
 
-          if (y > currentY || y < 0)
+          if (y > height || y < 0)
             continue;
 
           var val = fMaxFreq - (i * 10);
