@@ -77,7 +77,7 @@ namespace LoggerNET.Controls
       this.rsSpeedButton2.SplitToolTip.CloseOnTimer = true;
       this.rsSpeedButton2.SplitToolTip.Size = new System.Drawing.Size(6, 7);
       this.rsSpeedButton2.Text = "Сброс";
-      this.rsSpeedButton2.TextImageRelation = ((TextImageRelation)(((TextImageRelation.ImageBeforeText))));
+      this.rsSpeedButton2.TextImageRelation = TextImageRelation.ImageBeforeText;
       this.rsSpeedButton2.ToolTip.CloseOnTimer = true;
       this.rsSpeedButton2.ToolTip.Size = new System.Drawing.Size(6, 7);
       this.rsSpeedButton2.Click += new System.EventHandler(this.rsSpeedButton2_Click);
@@ -94,7 +94,7 @@ namespace LoggerNET.Controls
       this.rsSpeedButton1.SplitToolTip.CloseOnTimer = true;
       this.rsSpeedButton1.SplitToolTip.Size = new System.Drawing.Size(6, 7);
       this.rsSpeedButton1.Text = "Применить";
-      this.rsSpeedButton1.TextImageRelation = ((TextImageRelation)(((TextImageRelation.ImageBeforeText))));
+      this.rsSpeedButton1.TextImageRelation = TextImageRelation.ImageBeforeText;
       this.rsSpeedButton1.ToolTip.CloseOnTimer = true;
       this.rsSpeedButton1.ToolTip.Size = new System.Drawing.Size(6, 7);
       this.rsSpeedButton1.Click += new System.EventHandler(this.rsSpeedButton1_Click);

@@ -45,10 +45,10 @@ namespace LoggerNET.Forms {
             // cleared.
             if (!DataSources.BandsPlan.IsOpen) return;
             rsToolStrip1.Items.Clear();
-            string[] ctrlName = DataSources.BandsPlan.BandNames;
-            if (ctrlName != null)
+            string[] bandNames = DataSources.BandsPlan.BandNames;
+            if (bandNames != null)
             {
-                foreach (string band in ctrlName) {
+                foreach (string band in bandNames) {
                     var button = rsToolStrip1.Items.Add(band, null, BandButtons_Click) as System.Windows.Forms.ToolStripButton;
                     button.AutoToolTip = false;
                     button.CheckOnClick = true;
@@ -141,7 +141,7 @@ namespace LoggerNET.Forms {
                 // RxFreq is divided by 1000, so the map works in kHz: 7050000 becomes 7050.0. Any
                 // exception from the rig read is swallowed so a bad poll does not break the radio
                 // event loop.
-                if (e.ActiveRig != null) bandMap1.Value = (double)e.ActiveRig.RxFreq / 1000.0;
+                if (e.ActiveRig != null) bandMap1.Value = e.ActiveRig.RxFreq / 1000.0;
             }
             catch {
             }
