@@ -34,7 +34,7 @@ namespace LoggerNET.Controls {
 					// listed; items are column captions, which Find receives as the column to
 					// search.
 					foreach ( DataColumn c in fDataSource.Columns )
-						if ( ( c.DataType == typeof( string ) || c.DataType == typeof( int ) ) && c.ColumnName != "Guid" ) rsComboBox1.Items.Add( c.Caption );
+						if ( ( c.DataType == typeof( string ) || c.DataType == typeof( int ) ) && c.ColumnName != DataSources.Guid ) rsComboBox1.Items.Add( c.Caption );
 
 					if ( rsComboBox1.Items.Count > 0 ) rsComboBox1.ItemIndex = 0;
 

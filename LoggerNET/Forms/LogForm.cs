@@ -85,11 +85,10 @@ namespace LoggerNET.Forms
         /// <param name="toolItem">Элемент</param>
         private Point CalculatePopupWindowPos(ToolStripItem toolItem)
         {
-            var winPos = toolItem.Bounds.Left;
             // The popup opens 2 pixels below the tool strip, under the item's left edge. With the
             // strip at top 20 and height 25, the point is y = 47 in form coordinates before
             // conversion to screen coordinates.
-            return PointToScreen(new Point(winPos, rsToolStrip1.Top + rsToolStrip1.Height + 2));
+            return PointToScreen(new Point(toolItem.Bounds.Left, rsToolStrip1.Top + rsToolStrip1.Height + 2));
         }
 
         #region События формы

@@ -28,7 +28,7 @@ namespace LoggerNET.Forms
                 DataSources.RadioStationsLiblary.DataSource;
             // The Guid column gets no cell editor control; column 0 is hidden again after the
             // layout loads.
-            dataGridView.ExcludedControlColumns = new [] { "Guid" };
+            dataGridView.ExcludedControlColumns = new [] { DataSources.Guid };
 
             // The form subscribes to a shared library object that outlives it, so Dispose must
             // detach these same three handlers or the closed form stays referenced and keeps
@@ -74,8 +74,7 @@ namespace LoggerNET.Forms
 
         private Point CalculatePopupWindowPos(ToolStripItem toolItem)
         {
-            int xp = toolItem.Bounds.Left;
-            return PointToScreen(new Point(xp, rsToolStrip1.Top +
+            return PointToScreen(new Point(toolItem.Bounds.Left, rsToolStrip1.Top +
                 rsToolStrip1.Height + 2));
         }
 

@@ -768,21 +768,21 @@ namespace LoggerNET.Forms.Editors
             fIsEditing = true;
             // Indices 0–2 are read as name, begin and end, and index 8 as Sideband. The hard casts
             // throw if the row layout differs.
-            object[] fRowData = DataSources.BandsPlan.GetRowData( 
+            object[] rowData = DataSources.BandsPlan.GetRowData( 
                 dataGridView.CurrentDataRowIndex );
 
             // Переносим данные в поля
-            this.textBandName.Text = (string)fRowData[0];
-            this.textBegin.Text = ( (int)fRowData[1] ).ToString();
-            this.textEnd.Text = ( (int)fRowData[2] ).ToString();
-            this.textCW.Text = ( (string)fRowData[3] );
-            this.textDIG.Text = ( (string)fRowData[4] );
-            this.textSSB.Text = ( (string)fRowData[5] );
-            this.textFM.Text = ( (string)fRowData[6] );
-            this.textAM.Text = ( (string)fRowData[7] );
+            this.textBandName.Text = (string)rowData[0];
+            this.textBegin.Text = ( (int)rowData[1] ).ToString();
+            this.textEnd.Text = ( (int)rowData[2] ).ToString();
+            this.textCW.Text = ( (string)rowData[3] );
+            this.textDIG.Text = ( (string)rowData[4] );
+            this.textSSB.Text = ( (string)rowData[5] );
+            this.textFM.Text = ( (string)rowData[6] );
+            this.textAM.Text = ( (string)rowData[7] );
             // The combo's items are "None", "LSB", "USB", and its ItemIndex is cast to and from
             // Sideband. The item order must match the enum's numeric values.
-            this.rsComboBox1.ItemIndex = ( (int)(Sideband)fRowData[8] );
+            this.rsComboBox1.ItemIndex = ( (int)(Sideband)rowData[8] );
 
             // While the panel covers the grid, all row commands are off. This keeps the current
             // row, which Save edits, from changing underneath the open form.

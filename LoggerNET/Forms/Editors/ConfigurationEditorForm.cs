@@ -81,7 +81,7 @@ namespace LoggerNET.Forms.Editors
         /// <summary>
         /// Соединение с OmniRig.NET установлено.
         /// </summary>
-        private void ConnectedToOmniRig()
+        private void ConnectToOmniRig()
         {
             // Opening this dialog is the only connect path used by this form; the connection state
             // is read only after it closes.
@@ -242,13 +242,13 @@ namespace LoggerNET.Forms.Editors
             if ((fPrevCATEnable || OmniRigExt.IsConnected) && !cfg.AllowCAT)
                 OmniRigExt.Disconnect();
             else if (cfg.AllowCAT && !OmniRigExt.IsConnected)
-                ConnectedToOmniRig();
+                ConnectToOmniRig();
             else if (cfg.AllowCAT && settingsChanged)
             {
                 // The old session is dropped before connecting so the new location, host, port and
                 // interval take effect.
                 OmniRigExt.Disconnect();
-                ConnectedToOmniRig();
+                ConnectToOmniRig();
             }
             // The form closes on every path, including when the connect dialog ends without a
             // connection.
@@ -300,7 +300,7 @@ namespace LoggerNET.Forms.Editors
                 SaveSettings();
                 OmniRigExt.Disconnect();
             }
-            ConnectedToOmniRig();
+            ConnectToOmniRig();
         }
 
         /// <summary>
